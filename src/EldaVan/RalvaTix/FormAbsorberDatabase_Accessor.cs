@@ -38,7 +38,7 @@ namespace EldaVan
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Dispose@1")]
-        public override void Dispose(bool disposing)
+        public void Dispose(bool disposing)
         {
             System.Type[] parameterTypes = new System.Type[1];
             object[] args = new object[1];

@@ -34,7 +34,7 @@ namespace EldaVan
         }
         
         [ShadowingAttribute("Dispose@1")]
-        public override void Dispose(bool disposing)
+        public void Dispose(bool disposing)
         {
             Type[] a = new Type[1];
             object[] b = new object[1];

@@ -1,0 +1,12 @@
+namespace EldaVan
+{
+    public class AbsorberDatabase
+    {
+        public enum EWhichLine
+        {
+            Default,
+            DescriptionLineRead,
+            WaitingForBlankLine
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace EldaVan.FDTD
+{
+    public class DisplaySettings
+    {
+        public delegate void ChangedEventHandler();
+    }
+}

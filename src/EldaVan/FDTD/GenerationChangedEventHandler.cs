@@ -1,0 +1,4 @@
+namespace EldaVan.FDTD
+{
+    public delegate void GenerationChangedEventHandler(object sender, int generation);
+}

@@ -1,0 +1,10 @@
+namespace EldaVan.FDTD
+{
+    public struct MicrophoneStruct
+    {
+    }
+
+    public class Microphone
+    {
+    }
+}

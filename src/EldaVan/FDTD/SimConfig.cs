@@ -1,0 +1,6 @@
+namespace EldaVan.FDTD
+{
+    public struct SimConfig
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace EldaVan.FDTD
+{
+    public enum SliceDimension
+    {
+        X,
+        Y,
+        Z,
+        Undefined
+    }
+}

@@ -1,0 +1,6 @@
+namespace EldaVan.FDTD
+{
+    public class Wall<T>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace EldaVan
+{
+    public struct KindExtent
+    {
+    }
+}

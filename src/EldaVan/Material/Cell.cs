@@ -1,0 +1,6 @@
+namespace EldaVan.Material
+{
+    public class Cell
+    {
+    }
+}

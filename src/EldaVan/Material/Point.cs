@@ -1,0 +1,6 @@
+namespace EldaVan.Material
+{
+    public struct Point
+    {
+    }
+}

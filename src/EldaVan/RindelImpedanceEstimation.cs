@@ -1,0 +1,12 @@
+namespace EldaVan
+{
+    public class RindelImpedanceEstimation
+    {
+        public enum AbsorberType
+        {
+            Porous,
+            Membrane,
+            Resonator
+        }
+    }
+}

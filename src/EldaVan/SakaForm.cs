@@ -1,0 +1,8 @@
+namespace EldaVan
+{
+    using System.Windows.Forms;
+
+    public partial class SakaForm : Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace EldaVan
+{
+    public class WallAbsorberAssociations
+    {
+    }
+}
