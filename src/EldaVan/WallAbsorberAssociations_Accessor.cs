@@ -77,7 +77,7 @@ namespace EldaVan
                     attachArguments[0] = result;
                     result = attachMethod.Invoke(null, attachArguments);
                 }
-                return ((IList<AbsorberDatabaseEntry_Accessor>)(result));
+                return result == null ? null : new List<global::EldaVan.AbsorberDatabaseEntry>((IList<global::EldaVan.AbsorberDatabaseEntry>)result).ConvertAll(e => e == null ? null : AbsorberDatabaseEntry_Accessor.AttachShadow(e));
             }
         }
 
@@ -175,7 +175,7 @@ namespace EldaVan
                     attachArguments[0] = fieldValue;
                     fieldValue = attachMethod.Invoke(null, attachArguments);
                 }
-                return ((IList<AbsorberDatabaseEntry_Accessor>)(fieldValue));
+                return fieldValue == null ? null : new List<global::EldaVan.AbsorberDatabaseEntry>((IList<global::EldaVan.AbsorberDatabaseEntry>)fieldValue).ConvertAll(e => e == null ? null : AbsorberDatabaseEntry_Accessor.AttachShadow(e));
             }
         }
 

@@ -1,4 +1,6 @@
 namespace EldaVan.FDTD
 {
     public delegate void GenerationChangedEventHandler(object sender, int generation);
+
+    internal delegate void ADelegate();
 }

@@ -78,7 +78,7 @@ namespace EldaVan
                     paramValues[0] = @___result;
                     @___result = resultType.GetMethod("AttachShadow").Invoke(null, paramValues);
                 }
-                return ((List<AbsorberDatabaseEntry_Accessor>)(@___result));
+                return @___result == null ? null : ((List<AbsorberDatabaseEntry>)(@___result)).ConvertAll(e => e == null ? null : AbsorberDatabaseEntry_Accessor.AttachShadow(e));
             }
             [ShadowingAttribute("set_Database@1")]
             set

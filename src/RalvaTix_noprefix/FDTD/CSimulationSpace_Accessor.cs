@@ -93,7 +93,7 @@ public class CSimulationSpace_Accessor : Microsoft.VisualStudio.TestTools.UnitTe
         get
         {
             object value = m_privateObject.GetField("TheWalls");
-            System.Type type = typeof(Wall<byte>);
+            System.Type type = typeof(Wall_Accessor<byte>);
             if (type.IsSubclassOf(typeof(Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow))) value = type.GetMethod("AttachShadow").Invoke(null, new object[] { value });
             return (Wall_Accessor<byte>)value;
         }
