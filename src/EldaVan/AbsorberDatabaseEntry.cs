@@ -1,5 +1,7 @@
 namespace EldaVan
 {
+    using EldaVan.FDTD;
+
     /// <summary>One absorber of the database, with its impedance estimated from its absorption coefficients.</summary>
     public class AbsorberDatabaseEntry
     {
@@ -20,11 +22,11 @@ namespace EldaVan
             Description = description;
             AbsorberCoefficients = coefficients;
             var bands = coefficients.ToBandCoefficients();
-            var estimation = new RindelImpedanceEstimation(bands, RindelImpedanceEstimation.AirImpedance);
+            var estimation = new RindelImpedanceEstimation(bands, AirIntrinsicProperties.Impedance);
             AbsorberType = RindelImpedanceEstimation.GuessAbsorberType(bands);
             R = estimation.EstimatedResistanceTerm;
             m = estimation.EstimateM();
-            d = estimation.EstimateD(RindelImpedanceEstimation.SpeedOfSound);
+            d = estimation.EstimateD(AirIntrinsicProperties.C0);
         }
 
         public int ID { get; set; }

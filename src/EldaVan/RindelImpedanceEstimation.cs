@@ -1,6 +1,7 @@
 namespace EldaVan
 {
     using System;
+    using EldaVan.FDTD;
 
     /// <summary>
     /// Estimates the surface impedance Z = R + jX of a locally reacting absorber from its band absorption coefficients,
@@ -21,12 +22,6 @@ namespace EldaVan
             Hard,
             Soft
         }
-
-        /// <summary>Speed of sound in air, m/s.</summary>
-        internal const float SpeedOfSound = 343f;
-
-        /// <summary>Characteristic impedance ρc of air, Pa·s/m.</summary>
-        internal const float AirImpedance = 413f;
 
         private readonly BandCoefficients _bandCoefficients;
         private readonly float[] _absorptionCoefficients;
@@ -147,7 +142,7 @@ namespace EldaVan
             /// <summary>Zf/ρc = 1 + c0/(2π·f·1 m).</summary>
             public static float GetOverRhoC(FrequencyBand band)
             {
-                return (float)(1 + SpeedOfSound / (2 * Math.PI * 125f * (1 << (int)band)));
+                return (float)(1 + AirIntrinsicProperties.C0 / (2 * Math.PI * 125f * (1 << (int)band)));
             }
 
             public static float Get(FrequencyBand band, float acousticImpedance)
