@@ -147,19 +147,26 @@ namespace EldaVan.Tests
         }
 
         [Fact]
-        public void MurEdgesAbsorbOutgoingSound_GenerationFollowsTheSpace()
+        public void MurEdgesAbsorbOutgoingSound_GenerationFollowsTheSpace_MicrophoneRecords()
         {
             var energies = new List<float>();
             foreach (bool doMur in new[] { false, true })
             {
-                using (CSimulationSpace space = NewSpace(16, 16, 16, new[] { 8, 8, 8 }))
+                using (CSimulationSpace space = NewSpace(16, 16, 16, new[] { 8, 8, 8 }, new Microphone(8, 8, 3)))
                 {
                     var calc = FDTDCalcGpu_Accessor.AttachShadow(new FDTDCalcGpu(Gpu, space, new SimConfig { DoMur = doMur }));
                     var generations = new List<int>();
                     calc.add_GenerationChanged((sender, generation) => generations.Add(generation));
-                    Run(calc, 50);
+                    var atMicrophone = new List<float>();
+                    for (int i = 0; i < 50; i++)
+                    {
+                        calc.Execute();
+                        atMicrophone.Add(P(space)[8, 8, 3]);
+                    }
                     energies.Add(P(space).Cast<float>().Sum(p => p * p));
                     Assert.Equal(Enumerable.Range(1, 50), generations);
+                    Assert.Equal(atMicrophone, Recording(space, 50));
+                    Assert.Contains(atMicrophone, p => p != 0);
                     Assert.Equal(50, calc.Generation);
                 }
             }

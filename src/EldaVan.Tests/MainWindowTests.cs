@@ -231,10 +231,24 @@ namespace EldaVan.Tests
         }
 
         [Fact]
+        public void ARefusedRoomFileIsLoggedAndTheRoomBeforeItKept()
+        {
+            LoadRoom();
+            var before = _a._materialModel;
+            File.WriteAllText(_file, "<model><cell x='-2' y='1' z='1' material='wood'/></model>");
+            _a.OpenXMLFileDialog_FileOk(null, new CancelEventArgs());
+            Assert.Contains("Cell element needs a non-negative integer x", Log);
+            Assert.Same(before.Target, _a._materialModel.Target);
+        }
+
+        [Fact]
         public void FreeMemoryFreesTheDeviceMemoryAndShowsItLater()
         {
-            Prepared();
+            _a.numericUpDownExtentSides.Value = 50; // some MB on the device
+            _a.ButtonCreateExtentClick(null, None);
+            _a.ButtonPrepareClick(null, None);
             ulong before = _a._gpu.FreeMemory;
+            Assert.EndsWith(" " + before / (1024 * 1024) + " MB", _a.labelFreeMem.Text);
             _a.ButtonFreeMemoryClick(null, None);
             Assert.True(_a._freeMemoryDelayBeforeUpdateFreeMemoryLabelTimer.Enabled);
             _a._freeMemoryDelayBeforeUpdateFreeMemoryLabelTimer_Tick(null, None);

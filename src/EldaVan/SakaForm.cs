@@ -86,7 +86,15 @@ namespace EldaVan
         {
             _lastFileName = _openXMLFileDialog.FileName;
             var model = new MaterialModel();
-            model.LoadAndProcess(_lastFileName);
+            try
+            {
+                model.LoadAndProcess(_lastFileName);
+            }
+            catch (Exception ex) when (ex is FormatException || ex is ExtentDimensionException || ex is System.Xml.XmlException)
+            {
+                Log(ex.Message);
+                return;
+            }
             SetMaterialModel(model, _lastFileName);
         }
 
@@ -181,6 +189,7 @@ namespace EldaVan
             Log(string.Format("DX = {0:G4} m, FS = {1:G6} Hz, GridMaxFreq = {2:G5} Hz", g.DX, g.FS, g.GridMaxFreq));
             ShowGeneration(_simulationSpace.Generation);
             FDTDRedraw();
+            UpdateFreeMemoryLabel();
         }
 
         /// <summary>Frees the prepared simulation's device memory and forgets it.</summary>

@@ -5,7 +5,7 @@ namespace EldaVan.FDTD
     using Cudafy.Host;
 
     /// <summary>
-    /// One step in one launch of CalcKernel; solid cells are rigid; with SimConfig.DoMur the grid's outer faces absorb.
+    /// One step in one launch of CalcKernel, then RecordKernel for the microphones; solid cells are rigid; with SimConfig.DoMur the grid's outer faces absorb.
     /// Staggering as in SimpleCalc: p at cell centres, horiz / vert / zData at the cell's +x / +y / +z face.
     /// </summary>
     public class FDTDCalcGpu : ICalc
@@ -57,6 +57,7 @@ namespace EldaVan.FDTD
             };
             _gpu.StartTimer();
             _gpu.Launch(s._blocks, s._threads, nameof(CalcKernel), args);
+            _gpu.Launch(new dim3(1), new dim3(Math.Max(1, s.DevTheMicrophoneStructs.Length)), nameof(RecordKernel), f.DevP, s.DevTheMicrophoneStructs, s.DevRecordings, s.Generation);
             _elapsedTimeInMilliseconds = _gpu.StopTimer();
             Generation = s.NextGeneration();
         }
@@ -121,6 +122,17 @@ namespace EldaVan.FDTD
                 {
                     p[x, y, s.Z] += s.Type == 0 ? s.PressureAmplitude * (float)Math.Sin(2 * Math.PI * s.Frequency * generation * g.DT) : s.PressureAmplitude;
                 }
+            }
+        }
+
+        /// <summary>One thread per microphone: the pressure at its cell into recordings[m, generation].</summary>
+        [Cudafy]
+        private static void RecordKernel(GThread thread, float[,,] p, MicrophoneStruct[] mics, float[,] recordings, int generation)
+        {
+            int m = thread.threadIdx.x;
+            if (m < mics.Length)
+            {
+                recordings[m, generation] = p[mics[m].X, mics[m].Y, mics[m].Z];
             }
         }
     }
