@@ -244,8 +244,7 @@ namespace EldaVan.Tests
         [Fact]
         public void FreeMemoryFreesTheDeviceMemoryAndShowsItLater()
         {
-            _a.numericUpDownExtentSides.Value = 50; // some MB on the device
-            _a.ButtonCreateExtentClick(null, None);
+            OpenSpace(50); // some MB on the device
             _a.ButtonPrepareClick(null, None);
             ulong before = _a._gpu.FreeMemory;
             Assert.EndsWith(" " + before / (1024 * 1024) + " MB", _a.labelFreeMem.Text);
@@ -298,9 +297,9 @@ namespace EldaVan.Tests
             _a.OpenXMLFileDialog_FileOk(null, new CancelEventArgs());
         }
 
-        private void OpenSpace()
+        private void OpenSpace(int sides = 12)
         {
-            _a.numericUpDownExtentSides.Value = 12;
+            _a.numericUpDownExtentSides.Value = sides;
             _a.ButtonCreateExtentClick(null, None);
         }
 

@@ -5,7 +5,8 @@ namespace EldaVan.FDTD
     using Cudafy.Host;
 
     /// <summary>
-    /// One step in one launch of CalcKernel, then RecordKernel for the microphones; solid cells are rigid; with SimConfig.DoMur the grid's outer faces absorb.
+    /// One step in one launch of CalcKernel, then RecordKernel for the microphones; solid cells are rigid; with SimConfig.DoMur
+    /// the grid's outer faces absorb.
     /// Staggering as in SimpleCalc: p at cell centres, horiz / vert / zData at the cell's +x / +y / +z face.
     /// </summary>
     public class FDTDCalcGpu : ICalc
@@ -57,7 +58,8 @@ namespace EldaVan.FDTD
             };
             _gpu.StartTimer();
             _gpu.Launch(s._blocks, s._threads, nameof(CalcKernel), args);
-            _gpu.Launch(new dim3(1), new dim3(Math.Max(1, s.DevTheMicrophoneStructs.Length)), nameof(RecordKernel), f.DevP, s.DevTheMicrophoneStructs, s.DevRecordings, s.Generation);
+            MicrophoneStruct[] mics = s.DevTheMicrophoneStructs;
+            _gpu.Launch(new dim3(1), new dim3(Math.Max(1, mics.Length)), nameof(RecordKernel), f.DevP, mics, s.DevRecordings, s.Generation);
             _elapsedTimeInMilliseconds = _gpu.StopTimer();
             Generation = s.NextGeneration();
         }
