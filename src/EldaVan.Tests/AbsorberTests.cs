@@ -35,7 +35,8 @@ namespace EldaVan.Tests
                 + "5 Bad number\n0.1 0.2 zero 0.4 0.5 0.6\n\n7 No coefficients\n\n\n6 Plywood panel\n0.40 0.30 0.15 0.10 0.08 0.08");
             try
             {
-                var entries = AbsorberDatabase_Accessor.AttachShadow(new AbsorberDatabase(file)).Database;
+                var database = AbsorberDatabase_Accessor.AttachShadow(new AbsorberDatabase(file));
+                var entries = database.Database;
 
                 Assert.Equal(new[] { 1, 6 }, entries.Select(e => e.ID));
                 Assert.Equal(new[] { "Mineral wool 50 mm", "Plywood panel" }, entries.Select(e => e.Description));
@@ -49,6 +50,9 @@ namespace EldaVan.Tests
                 Assert.Equal(columns.Length, row.Length);
                 Assert.All(columns.Zip(row, (c, v) => ((Type)c[1]).IsInstanceOfType(v)), Assert.True);
                 Assert.Equal(new object[] { 6, "Plywood panel", 0.40f, "Membrane" }, new[] { row[0], row[1], row[2], row[8] });
+
+                database.Database = entries.GetRange(1, 1); // entries set through the accessor reach the database as themselves
+                Assert.Same(entries[1].Target, Assert.Single(((AbsorberDatabase)database.Target).Database));
             }
             finally
             {

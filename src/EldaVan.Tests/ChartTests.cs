@@ -43,7 +43,10 @@ namespace EldaVan.Tests
                 }
             }
             gpu.CopyToDevice(recordings, space.DevRecordings);
+            ulong free = gpu.FreeMemory;
             space.NextGeneration(); // generation n: the chart updates itself
+
+            Assert.Equal(free, gpu.FreeMemory); // the FFT and its plan are released
 
             Assert.Equal(sineBins.Length, zed.GraphPane.CurveList.Count);
             for (int m = 0; m < sineBins.Length; m++)

@@ -81,11 +81,13 @@ namespace EldaVan
             float[] devSamples = _gpu.Allocate<float>(samples.Length);
             ComplexF[] devSpectra = _gpu.Allocate<ComplexF>(microphones * bins);
             _gpu.CopyToDevice(samples, devSamples);
-            GPGPUFFT.Create(_gpu).Plan1D(eFFTType.Real2Complex, eDataType.Single, n, microphones).Execute(devSamples, devSpectra);
+            GPGPUFFT fft = GPGPUFFT.Create(_gpu);
+            fft.Plan1D(eFFTType.Real2Complex, eDataType.Single, n, microphones).Execute(devSamples, devSpectra);
             var spectra = new ComplexF[microphones * bins];
             _gpu.CopyFromDevice(devSpectra, spectra);
             _gpu.Free(devSamples);
             _gpu.Free(devSpectra);
+            fft.Dispose();
 
             float fs = _simulationSpace.GridSettings.FS;
             GraphPane pane = _zed.GraphPane;

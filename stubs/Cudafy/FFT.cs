@@ -1,8 +1,9 @@
 // Stand-in for CUDAfy.NET's CUFFT wrapper (CUDAfy.NET cannot be had here): a real-to-complex FFT computed on the CPU
-// over the stand-in device's arrays.
+// over the stand-in device's arrays; each plan holds a work area in device memory until its FFT is disposed.
 namespace Cudafy.Maths.FFT
 {
     using System;
+    using System.Collections.Generic;
     using Cudafy.Host;
 
     public enum eFFTType
@@ -22,10 +23,11 @@ namespace Cudafy.Maths.FFT
         public float y;
     }
 
-    /// <summary>The FFT of a device.</summary>
-    public class GPGPUFFT
+    /// <summary>The FFT of a device; disposing it frees its plans.</summary>
+    public class GPGPUFFT : IDisposable
     {
         private readonly GPGPU _gpu;
+        private readonly List<FFTPlan1D> _plans = new List<FFTPlan1D>();
 
         private GPGPUFFT(GPGPU gpu)
         {
@@ -40,7 +42,15 @@ namespace Cudafy.Maths.FFT
         /// <summary>A plan for batchSize transforms of nx samples each.</summary>
         public FFTPlan1D Plan1D(eFFTType fftType, eDataType dataType, int nx, int batchSize)
         {
-            return new FFTPlan1D(_gpu, nx, batchSize);
+            var plan = new FFTPlan1D(_gpu, nx, batchSize);
+            _plans.Add(plan);
+            return plan;
+        }
+
+        public void Dispose()
+        {
+            _plans.ForEach(plan => _gpu.Free(plan.Work));
+            _plans.Clear();
         }
     }
 
@@ -56,7 +66,11 @@ namespace Cudafy.Maths.FFT
             _gpu = gpu;
             _nx = nx;
             _batchSize = batchSize;
+            Work = gpu.Allocate<ComplexF>(batchSize * (nx / 2 + 1));
         }
+
+        /// <summary>The plan's work area on the device: the bins of the last transform.</summary>
+        internal ComplexF[] Work { get; }
 
         public void Execute(float[] devInput, ComplexF[] devOutput)
         {
@@ -74,10 +88,11 @@ namespace Cudafy.Maths.FFT
                 Transform(re, im);
                 for (int k = 0; k < bins; k++)
                 {
-                    devOutput[b * bins + k].x = (float)re[k];
-                    devOutput[b * bins + k].y = (float)im[k];
+                    Work[b * bins + k].x = (float)re[k];
+                    Work[b * bins + k].y = (float)im[k];
                 }
             }
+            Array.Copy(Work, devOutput, Work.Length);
         }
 
         /// <summary>In-place forward DFT: radix 2 while the length is even, directly for an odd length.</summary>

@@ -99,7 +99,7 @@ namespace EldaVan
                     }
                     else
                     {
-                        __value2 = key;
+                        __value2 = ((List<AbsorberDatabaseEntry_Accessor>)key).ConvertAll(e => e == null ? null : (AbsorberDatabaseEntry)e.Target);
                     }
                 }
                 __value0[__value1] = __value2;
