@@ -69,7 +69,7 @@ namespace Cudafy.Maths.FFT
             Work = gpu.Allocate<ComplexF>(batchSize * (nx / 2 + 1));
         }
 
-        /// <summary>The plan's work area on the device: the bins of the last transform.</summary>
+        /// <summary>The plan's work area on the device, held until its FFT is disposed.</summary>
         internal ComplexF[] Work { get; }
 
         public void Execute(float[] devInput, ComplexF[] devOutput)
@@ -88,11 +88,10 @@ namespace Cudafy.Maths.FFT
                 Transform(re, im);
                 for (int k = 0; k < bins; k++)
                 {
-                    Work[b * bins + k].x = (float)re[k];
-                    Work[b * bins + k].y = (float)im[k];
+                    devOutput[b * bins + k].x = (float)re[k];
+                    devOutput[b * bins + k].y = (float)im[k];
                 }
             }
-            Array.Copy(Work, devOutput, Work.Length);
         }
 
         /// <summary>In-place forward DFT: radix 2 while the length is even, directly for an odd length.</summary>
