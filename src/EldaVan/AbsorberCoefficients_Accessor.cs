@@ -20,8 +20,8 @@ namespace EldaVan {
         /// <summary>
         ///コンストラクターの終了
         ///</summary>
-        public AbsorberCoefficients_Accessor(PrivateObject a) : 
-                base(a) {
+        public AbsorberCoefficients_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         /// <summary>
@@ -36,8 +36,8 @@ namespace EldaVan {
         /// <summary>
         ///明示的に指定された型の共有のアクセサーを構築するアタッチ メソッド
         ///</summary>
-        public static AbsorberCoefficients_Accessor AttachShadow(object a) {
-            return new AbsorberCoefficients_Accessor(new PrivateObject(a, m_privateType));
+        public static AbsorberCoefficients_Accessor AttachShadow(object target) {
+            return new AbsorberCoefficients_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ToString@0")]
@@ -63,19 +63,19 @@ namespace EldaVan {
         public BandCoefficients_Accessor ToBandCoefficients() {
             Type[] argumentTypes = new Type[0];
             object[] arguments = new object[0];
-            object a = this.m_privateObject.Invoke("ToBandCoefficients", argumentTypes, arguments);
-            return ((a == null) 
-                        ? ((BandCoefficients_Accessor)(a)) 
-                        : ((BandCoefficients_Accessor)(BandCoefficients_Accessor.AttachShadow(a))));
+            object result = this.m_privateObject.Invoke("ToBandCoefficients", argumentTypes, arguments);
+            return ((result == null) 
+                        ? ((BandCoefficients_Accessor)(result)) 
+                        : ((BandCoefficients_Accessor)(BandCoefficients_Accessor.AttachShadow(result))));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("_coefficients")]
         public float[] _coefficients {
             get {
-                object a = this.m_privateObject.GetField("_coefficients");
-                return ((a == null) 
-                            ? ((float[])(a)) 
-                            : ((float[])(a)));
+                object fieldValue = this.m_privateObject.GetField("_coefficients");
+                return ((fieldValue == null) 
+                            ? ((float[])(fieldValue)) 
+                            : ((float[])(fieldValue)));
             }
         }
     }

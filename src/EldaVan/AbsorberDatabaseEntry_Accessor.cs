@@ -15,8 +15,8 @@ namespace EldaVan
         {
             m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("EldaVan, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "EldaVan.AbsorberDatabaseEntry");
         }
-        public AbsorberDatabaseEntry_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a)
+        public AbsorberDatabaseEntry_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
         public static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType
@@ -26,17 +26,17 @@ namespace EldaVan
                 return m_privateType;
             }
         }
-        public static AbsorberDatabaseEntry_Accessor AttachShadow(object a)
+        public static AbsorberDatabaseEntry_Accessor AttachShadow(object target)
         {
-            return new AbsorberDatabaseEntry_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new AbsorberDatabaseEntry_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ToArray@0")]
         public object[] ToArray()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((object[])(m_privateObject.Invoke("ToArray", a, b)));
+            System.Type[] parameterTypes = new System.Type[0];
+            object[] arguments = new object[0];
+            return ((object[])(m_privateObject.Invoke("ToArray", parameterTypes, arguments)));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("AbsorberTypeString")]
@@ -45,18 +45,18 @@ namespace EldaVan
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_AbsorberTypeString@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_AbsorberTypeString", a, b)));
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return ((string)(m_privateObject.Invoke("get_AbsorberTypeString", parameterTypes, arguments)));
             }
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("NamesTypesArray@0")]
         public static object[][] NamesTypesArray()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((object[][])(m_privateType.InvokeStatic("NamesTypesArray", a, b)));
+            System.Type[] parameterTypes = new System.Type[0];
+            object[] arguments = new object[0];
+            return ((object[][])(m_privateType.InvokeStatic("NamesTypesArray", parameterTypes, arguments)));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ID")]
@@ -65,18 +65,18 @@ namespace EldaVan
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ID@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_ID", a, b)));
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return ((int)(m_privateObject.Invoke("get_ID", parameterTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ID@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = ((int)(value));
-                m_privateObject.Invoke("set_ID", a, b);
+                System.Type[] parameterTypes = new System.Type[1];
+                object[] arguments = new object[1];
+                parameterTypes[0] = typeof(int);
+                arguments[0] = ((int)(value));
+                m_privateObject.Invoke("set_ID", parameterTypes, arguments);
             }
         }
         
@@ -86,18 +86,18 @@ namespace EldaVan
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Description@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Description", a, b)));
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Description", parameterTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Description@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = ((string)(value));
-                m_privateObject.Invoke("set_Description", a, b);
+                System.Type[] parameterTypes = new System.Type[1];
+                object[] arguments = new object[1];
+                parameterTypes[0] = typeof(string);
+                arguments[0] = ((string)(value));
+                m_privateObject.Invoke("set_Description", parameterTypes, arguments);
             }
         }
         
@@ -107,9 +107,9 @@ namespace EldaVan
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_AbsorberCoefficients@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                object temp = ((object)(m_privateObject.Invoke("get_AbsorberCoefficients", a, b)));
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                object temp = ((object)(m_privateObject.Invoke("get_AbsorberCoefficients", parameterTypes, arguments)));
                 if ((temp == null))
                 {
                     return ((AbsorberCoefficients_Accessor)(temp));
@@ -122,11 +122,11 @@ namespace EldaVan
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_AbsorberCoefficients@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(EldaVan.AbsorberCoefficients);
-                b[0] = (((BaseShadow)(value)) == null ? ((object)(value)) : (((BaseShadow)(value)).Target));
-                m_privateObject.Invoke("set_AbsorberCoefficients", a, b);
+                System.Type[] parameterTypes = new System.Type[1];
+                object[] arguments = new object[1];
+                parameterTypes[0] = typeof(EldaVan.AbsorberCoefficients);
+                arguments[0] = (((BaseShadow)(value)) == null ? ((object)(value)) : (((BaseShadow)(value)).Target));
+                m_privateObject.Invoke("set_AbsorberCoefficients", parameterTypes, arguments);
             }
         }
         

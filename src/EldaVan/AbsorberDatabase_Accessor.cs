@@ -22,8 +22,8 @@ namespace EldaVan
         /// <summary>
         /// Initializes a new instance of the AbsorberDatabase_Accessor class, that can access to a specified object.
         /// </summary>
-        public AbsorberDatabase_Accessor(PrivateObject obj) : 
-                base(obj)
+        public AbsorberDatabase_Accessor(PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
 
@@ -48,9 +48,9 @@ namespace EldaVan
         /// Casts the accessed object to the AbsorberDatabase_Accessor type
         /// </summary>
         /// <remarks>Necessary to access instance members private to the AbsorberDatabase type.</remarks>
-        public static AbsorberDatabase_Accessor AttachShadow(object obj)
+        public static AbsorberDatabase_Accessor AttachShadow(object target)
         {
-            return new AbsorberDatabase_Accessor(new PrivateObject(obj, m_privateType));
+            return new AbsorberDatabase_Accessor(new PrivateObject(target, m_privateType));
         }
         #endregion
         #region Accessor fields
@@ -86,23 +86,23 @@ namespace EldaVan
                 Type[] @__paramTypes = new Type[1];
                 object[] @__paramValues = new object[1];
                 @__paramTypes[0] = typeof(List<AbsorberDatabaseEntry>);
-                object[] __value0 = @__paramValues;
-                int __value1 = 0;
-                object __value2 = value;
+                object[] targetArray = @__paramValues;
+                int targetIndex = 0;
+                object unwrapped = value;
                 if ((((object)(value)) != null))
                 {
-                    object key = __value2;
-                    BaseShadow item = (key as BaseShadow);
-                    if ((key is BaseShadow))
+                    object candidate = unwrapped;
+                    BaseShadow shadow = (candidate as BaseShadow);
+                    if ((candidate is BaseShadow))
                     {
-                        __value2 = item.Target;
+                        unwrapped = shadow.Target;
                     }
                     else
                     {
-                        __value2 = ((List<AbsorberDatabaseEntry_Accessor>)key).ConvertAll(e => e == null ? null : (AbsorberDatabaseEntry)e.Target);
+                        unwrapped = ((List<AbsorberDatabaseEntry_Accessor>)candidate).ConvertAll(e => e == null ? null : (AbsorberDatabaseEntry)e.Target);
                     }
                 }
-                __value0[__value1] = __value2;
+                targetArray[targetIndex] = unwrapped;
                 m_privateObject.Invoke("set_Database", @__paramTypes, @__paramValues);
             }
         }
@@ -142,8 +142,8 @@ namespace EldaVan
             /// <summary>
             /// Initializes a new instance of the EWhichLine_Accessor class, that can access to a specified object.
             /// </summary>
-            public EWhichLine(PrivateObject obj) : 
-                    base(obj)
+            public EWhichLine(PrivateObject privateObject) : 
+                    base(privateObject)
             {
             }
 
@@ -176,9 +176,9 @@ namespace EldaVan
             /// Casts the accessed object to the EWhichLine_Accessor type
             /// </summary>
             /// <remarks>Necessary to access instance members private to the EWhichLine type.</remarks>
-            public static AbsorberDatabase_Accessor.EWhichLine AttachShadow(object obj)
+            public static AbsorberDatabase_Accessor.EWhichLine AttachShadow(object target)
             {
-                return new AbsorberDatabase_Accessor.EWhichLine(new PrivateObject(obj, m_privateType));
+                return new AbsorberDatabase_Accessor.EWhichLine(new PrivateObject(target, m_privateType));
             }
             #endregion
             #region Accessor fields
@@ -265,8 +265,8 @@ namespace EldaVan
             /// <summary>
             /// Initializes a new instance of the ReadState_Accessor class, that can access to a specified object.
             /// </summary>
-            public ReadState(PrivateObject obj) : 
-                    base(obj)
+            public ReadState(PrivateObject privateObject) : 
+                    base(privateObject)
             {
             }
 
@@ -291,9 +291,9 @@ namespace EldaVan
             /// Casts the accessed object to the ReadState_Accessor type
             /// </summary>
             /// <remarks>Necessary to access instance members private to the ReadState type.</remarks>
-            public static AbsorberDatabase_Accessor.ReadState AttachShadow(object obj)
+            public static AbsorberDatabase_Accessor.ReadState AttachShadow(object target)
             {
-                return new AbsorberDatabase_Accessor.ReadState(new PrivateObject(obj, m_privateType));
+                return new AbsorberDatabase_Accessor.ReadState(new PrivateObject(target, m_privateType));
             }
 
             /// <summary>
@@ -384,23 +384,23 @@ namespace EldaVan
                     Type[] @__paramTypes = new Type[1];
                     object[] @__paramValues = new object[1];
                     @__paramTypes[0] = typeof(AbsorberDatabase.EWhichLine);
-                    object[] __value0 = @__paramValues;
-                    int __value1 = 0;
-                    object __value2 = value;
+                    object[] targetArray = @__paramValues;
+                    int targetIndex = 0;
+                    object unwrapped = value;
                     if ((((object)(value)) != null))
                     {
-                        object key = __value2;
-                        BaseShadow item = (key as BaseShadow);
-                        if ((key is BaseShadow))
+                        object candidate = unwrapped;
+                        BaseShadow shadow = (candidate as BaseShadow);
+                        if ((candidate is BaseShadow))
                         {
-                            __value2 = item.Target;
+                            unwrapped = shadow.Target;
                         }
                         else
                         {
-                            __value2 = key;
+                            unwrapped = candidate;
                         }
                     }
-                    __value0[__value1] = __value2;
+                    targetArray[targetIndex] = unwrapped;
                     m_privateObject.Invoke("set_WhichLine", @__paramTypes, @__paramValues);
                 }
             }

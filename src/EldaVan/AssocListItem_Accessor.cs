@@ -11,8 +11,8 @@ namespace EldaVan
             m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("EldaVan, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "EldaVan.AssocListItem");
         }
 
-        public AssocListItem_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a)
+        public AssocListItem_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
 
@@ -24,9 +24,9 @@ namespace EldaVan
             }
         }
 
-        public static AssocListItem_Accessor AttachShadow(object a)
+        public static AssocListItem_Accessor AttachShadow(object target)
         {
-            return new AssocListItem_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new AssocListItem_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MaterialNumber")]
@@ -35,9 +35,9 @@ namespace EldaVan
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_MaterialNumber@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_MaterialNumber", a, b)));
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return ((int)(m_privateObject.Invoke("get_MaterialNumber", parameterTypes, arguments)));
             }
         }
 
@@ -47,9 +47,9 @@ namespace EldaVan
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_MaterialName@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_MaterialName", a, b)));
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return ((string)(m_privateObject.Invoke("get_MaterialName", parameterTypes, arguments)));
             }
         }
 
@@ -59,9 +59,9 @@ namespace EldaVan
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Absorber@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Absorber", a, b)));
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Absorber", parameterTypes, arguments)));
             }
         }
 
@@ -79,8 +79,8 @@ namespace EldaVan
         {
             get
             {
-                object a = m_privateObject.GetField("_wallAbsorberAssociations");
-                return ((WallAbsorberAssociations_Accessor)((a == null ? ((WallAbsorberAssociations_Accessor)(a)) : WallAbsorberAssociations_Accessor.AttachShadow(a))));
+                object fieldValue = m_privateObject.GetField("_wallAbsorberAssociations");
+                return ((WallAbsorberAssociations_Accessor)((fieldValue == null ? ((WallAbsorberAssociations_Accessor)(fieldValue)) : WallAbsorberAssociations_Accessor.AttachShadow(fieldValue))));
             }
         }
     }

@@ -14,7 +14,7 @@ namespace EldaVan
             m_privateType = new PrivateType("EldaVan, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "EldaVan.BandCoefficients");
         }
 
-        public BandCoefficients_Accessor(PrivateObject a) : base(a)
+        public BandCoefficients_Accessor(PrivateObject privateObject) : base(privateObject)
         {
         }
 
@@ -76,54 +76,54 @@ namespace EldaVan
             [ShadowingAttribute("get_Item@1")]
             get
             {
-                Type[] A_0 = new Type[1];
-                object[] A_1 = new object[1];
-                A_0[0] = typeof(FrequencyBand);
-                object[] A_2 = A_1;
+                Type[] parameterTypes = new Type[1];
+                object[] arguments = new object[1];
+                parameterTypes[0] = typeof(FrequencyBand);
+                object[] targetArray = arguments;
                 int index = 0;
-                object obj2 = band;
+                object unwrapped = band;
                 if (band != null)
                 {
-                    object obj3 = obj2;
-                    BaseShadow shadow = obj3 as BaseShadow;
-                    if (obj3 is BaseShadow)
+                    object candidate = unwrapped;
+                    BaseShadow shadow = candidate as BaseShadow;
+                    if (candidate is BaseShadow)
                     {
-                        obj2 = shadow.Target;
+                        unwrapped = shadow.Target;
                     }
                     else
                     {
-                        obj2 = obj3;
+                        unwrapped = candidate;
                     }
                 }
-                A_2[index] = obj2;
-                return (float) this.m_privateObject.Invoke("get_Item", A_0, A_1);
+                targetArray[index] = unwrapped;
+                return (float) this.m_privateObject.Invoke("get_Item", parameterTypes, arguments);
             }
             [ShadowingAttribute("set_Item@2")]
             set
             {
-                Type[] A_0 = new Type[2];
-                object[] A_1 = new object[2];
-                A_0[0] = typeof(FrequencyBand);
-                A_0[1] = typeof(float);
-                object[] A_2 = A_1;
+                Type[] parameterTypes = new Type[2];
+                object[] arguments = new object[2];
+                parameterTypes[0] = typeof(FrequencyBand);
+                parameterTypes[1] = typeof(float);
+                object[] targetArray = arguments;
                 int index = 0;
-                object obj2 = band;
+                object unwrapped = band;
                 if (band != null)
                 {
-                    object obj3 = obj2;
-                    BaseShadow shadow = obj3 as BaseShadow;
-                    if (obj3 is BaseShadow)
+                    object candidate = unwrapped;
+                    BaseShadow shadow = candidate as BaseShadow;
+                    if (candidate is BaseShadow)
                     {
-                        obj2 = shadow.Target;
+                        unwrapped = shadow.Target;
                     }
                     else
                     {
-                        obj2 = obj3;
+                        unwrapped = candidate;
                     }
                 }
-                A_2[index] = obj2;
-                A_1[1] = value;
-                this.m_privateObject.Invoke("set_Item", A_0, A_1);
+                targetArray[index] = unwrapped;
+                arguments[1] = value;
+                this.m_privateObject.Invoke("set_Item", parameterTypes, arguments);
             }
         }
 
@@ -133,9 +133,9 @@ namespace EldaVan
             [ShadowingAttribute("get_Maximum@0")]
             get
             {
-                Type[] A_0 = new Type[0];
-                object[] A_1 = new object[0];
-                return (float) this.m_privateObject.Invoke("get_Maximum", A_0, A_1);
+                Type[] parameterTypes = new Type[0];
+                object[] arguments = new object[0];
+                return (float) this.m_privateObject.Invoke("get_Maximum", parameterTypes, arguments);
             }
         }
 
@@ -145,10 +145,10 @@ namespace EldaVan
             [ShadowingAttribute("get_BandOfMaximum@0")]
             get
             {
-                Type[] A_0 = new Type[0];
-                object[] A_1 = new object[0];
-                object objA = this.m_privateObject.Invoke("get_BandOfMaximum", A_0, A_1);
-                return (FrequencyBand_Accessor) ((objA == null) ? ((object) objA) : FrequencyBand_Accessor.AttachShadow(objA));
+                Type[] parameterTypes = new Type[0];
+                object[] arguments = new object[0];
+                object result = this.m_privateObject.Invoke("get_BandOfMaximum", parameterTypes, arguments);
+                return (FrequencyBand_Accessor) ((result == null) ? ((object) result) : FrequencyBand_Accessor.AttachShadow(result));
             }
         }
 
@@ -163,14 +163,14 @@ namespace EldaVan
         [ShadowingAttribute("ToArray@0")]
         public float[] ToArray()
         {
-            Type[] A_0 = new Type[0];
-            object[] A_1 = new object[0];
-            return (float[]) this.m_privateObject.Invoke("ToArray", A_0, A_1);
+            Type[] parameterTypes = new Type[0];
+            object[] arguments = new object[0];
+            return (float[]) this.m_privateObject.Invoke("ToArray", parameterTypes, arguments);
         }
 
-        public static BandCoefficients_Accessor AttachShadow(object a)
+        public static BandCoefficients_Accessor AttachShadow(object target)
         {
-            return new BandCoefficients_Accessor(new PrivateObject(a, m_privateType));
+            return new BandCoefficients_Accessor(new PrivateObject(target, m_privateType));
         }
     }
 }

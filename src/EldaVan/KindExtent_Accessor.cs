@@ -21,8 +21,8 @@ namespace EldaVan
         /// <summary>
         /// Initializes a new instance of the KindExtent_Accessor class, that can access to a specified object.
         /// </summary>
-        public KindExtent_Accessor(PrivateObject obj) : 
-                base(obj)
+        public KindExtent_Accessor(PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
 
@@ -70,9 +70,9 @@ namespace EldaVan
         /// Casts the accessed object to the KindExtent_Accessor type
         /// </summary>
         /// <remarks>Necessary to access instance members private to the KindExtent type.</remarks>
-        public static KindExtent_Accessor AttachShadow(object obj)
+        public static KindExtent_Accessor AttachShadow(object target)
         {
-            return new KindExtent_Accessor(new PrivateObject(obj, m_privateType));
+            return new KindExtent_Accessor(new PrivateObject(target, m_privateType));
         }
         #endregion
         #region Accessor fields

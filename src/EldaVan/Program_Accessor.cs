@@ -21,8 +21,8 @@ namespace EldaVan
         /// <summary>
         /// Initializes a new instance of the Program_Accessor class, that can access to a specified object.
         /// </summary>
-        public Program_Accessor(PrivateObject obj) : 
-                base(obj)
+        public Program_Accessor(PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
 
@@ -47,9 +47,9 @@ namespace EldaVan
         /// Casts the accessed object to the Program_Accessor type
         /// </summary>
         /// <remarks>Necessary to access instance members private to the Program type.</remarks>
-        public static Program_Accessor AttachShadow(object obj)
+        public static Program_Accessor AttachShadow(object target)
         {
-            return new Program_Accessor(new PrivateObject(obj, m_privateType));
+            return new Program_Accessor(new PrivateObject(target, m_privateType));
         }
 
         /// <summary>

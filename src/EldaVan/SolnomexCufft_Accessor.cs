@@ -24,8 +24,8 @@ namespace EldaVan
         /// <summary>
         /// Initializes a new instance of the SolnomexCufft_Accessor class, that can access to a specified object.
         /// </summary>
-        public SolnomexCufft_Accessor(PrivateObject obj) : 
-                base(obj)
+        public SolnomexCufft_Accessor(PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
 
@@ -50,9 +50,9 @@ namespace EldaVan
         /// Casts the accessed object to the SolnomexCufft_Accessor type
         /// </summary>
         /// <remarks>Necessary to access instance members private to the SolnomexCufft type.</remarks>
-        public static SolnomexCufft_Accessor AttachShadow(object obj)
+        public static SolnomexCufft_Accessor AttachShadow(object target)
         {
-            return new SolnomexCufft_Accessor(new PrivateObject(obj, m_privateType));
+            return new SolnomexCufft_Accessor(new PrivateObject(target, m_privateType));
         }
 
         /// <summary>
@@ -64,23 +64,23 @@ namespace EldaVan
             Type[] @__paramTypes = new Type[1];
             object[] @__paramValues = new object[1];
             @__paramTypes[0] = typeof(EldaVan.FDTD.CSimulationSpace);
-            object[] __value0 = @__paramValues;
-            int __value1 = 0;
-            object __value2 = simulationSpace;
+            object[] targetArray = @__paramValues;
+            int targetIndex = 0;
+            object unwrapped = simulationSpace;
             if ((((object)(simulationSpace)) != null))
             {
-                object key = __value2;
-                BaseShadow item = (key as BaseShadow);
-                if ((key is BaseShadow))
+                object candidate = unwrapped;
+                BaseShadow shadow = (candidate as BaseShadow);
+                if ((candidate is BaseShadow))
                 {
-                    __value2 = item.Target;
+                    unwrapped = shadow.Target;
                 }
                 else
                 {
-                    __value2 = key;
+                    unwrapped = candidate;
                 }
             }
-            __value0[__value1] = __value2;
+            targetArray[targetIndex] = unwrapped;
             m_privateObject.Invoke("SetSimulationSpace", @__paramTypes, @__paramValues);
         }
 
@@ -94,23 +94,23 @@ namespace EldaVan
             object[] @__paramValues = new object[2];
             @__paramTypes[0] = typeof(object);
             @__paramTypes[1] = typeof(int);
-            object[] __value0 = @__paramValues;
-            int __value1 = 0;
-            object __value2 = sender;
+            object[] targetArray = @__paramValues;
+            int targetIndex = 0;
+            object unwrapped = sender;
             if ((((object)(sender)) != null))
             {
-                object key = __value2;
-                BaseShadow item = (key as BaseShadow);
-                if ((key is BaseShadow))
+                object candidate = unwrapped;
+                BaseShadow shadow = (candidate as BaseShadow);
+                if ((candidate is BaseShadow))
                 {
-                    __value2 = item.Target;
+                    unwrapped = shadow.Target;
                 }
                 else
                 {
-                    __value2 = key;
+                    unwrapped = candidate;
                 }
             }
-            __value0[__value1] = __value2;
+            targetArray[targetIndex] = unwrapped;
             @__paramValues[1] = generation;
             m_privateObject.Invoke("_simulationSpace_GenerationChanged", @__paramTypes, @__paramValues);
         }
@@ -182,15 +182,15 @@ namespace EldaVan
                 object temp = value;
                 if ((((object)(value)) != null))
                 {
-                    object key = temp;
-                    BaseShadow item = (key as BaseShadow);
-                    if ((key is BaseShadow))
+                    object candidate = temp;
+                    BaseShadow shadow = (candidate as BaseShadow);
+                    if ((candidate is BaseShadow))
                     {
-                        temp = item.Target;
+                        temp = shadow.Target;
                     }
                     else
                     {
-                        temp = key;
+                        temp = candidate;
                     }
                 }
                 m_privateObject.SetField("_simulationSpace", temp);

@@ -21,8 +21,8 @@ namespace EldaVan {
         /// <summary>
         ///コンストラクターの終了
         ///</summary>
-        public WordWrapText_Accessor(PrivateObject a) : 
-                base(a) {
+        public WordWrapText_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         /// <summary>
@@ -37,8 +37,8 @@ namespace EldaVan {
         /// <summary>
         ///明示的に指定された型の共有のアクセサーを構築するアタッチ メソッド
         ///</summary>
-        public static WordWrapText_Accessor AttachShadow(object a) {
-            return new WordWrapText_Accessor(new PrivateObject(a, m_privateType));
+        public static WordWrapText_Accessor AttachShadow(object target) {
+            return new WordWrapText_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("WrapTextDefault@1")]

@@ -314,9 +314,9 @@ public class CSimulationSpace_Accessor : Microsoft.VisualStudio.TestTools.UnitTe
     #region Field Constructor
     
     /// <summary>Initializes a new shadow accessor, using the specified PrivateObject.</summary>
-    /// <param name="o">PrivateObject encapsulating the type to be shadowed.</param>
-    public CSimulationSpace_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject o) : 
-            base(o)
+    /// <param name="privateObject">PrivateObject encapsulating the type to be shadowed.</param>
+    public CSimulationSpace_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+            base(privateObject)
     {
     }
 
@@ -330,11 +330,11 @@ public class CSimulationSpace_Accessor : Microsoft.VisualStudio.TestTools.UnitTe
         }
 
         /// <summary>Creates a new accessor to shadow the specified object.</summary>
-        /// <param name="obj">An object instance to shadow.</param>
+        /// <param name="target">An object instance to shadow.</param>
         /// <returns>An accessor that may be associated with another shadow class.</returns>
-        public static CSimulationSpace_Accessor AttachShadow(object obj)
+        public static CSimulationSpace_Accessor AttachShadow(object target)
         {
-            return new CSimulationSpace_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(obj, m_privateType));
+            return new CSimulationSpace_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
     #endregion
 

@@ -11,8 +11,8 @@ namespace EldaVan.FDTD
             m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("EldaVan, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "EldaVan.FDTD.CSoundField");
         }
 
-        public CSoundField_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a)
+        public CSoundField_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
 
@@ -24,9 +24,9 @@ namespace EldaVan.FDTD
             }
         }
 
-        public static CSoundField_Accessor AttachShadow(object a)
+        public static CSoundField_Accessor AttachShadow(object target)
         {
-            return new CSoundField_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new CSoundField_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("KindExtent")]
@@ -35,9 +35,9 @@ namespace EldaVan.FDTD
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_KindExtent@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((EldaVan.KindExtent)(m_privateObject.Invoke("get_KindExtent", a, b)));
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return ((EldaVan.KindExtent)(m_privateObject.Invoke("get_KindExtent", parameterTypes, arguments)));
             }
         }
 
@@ -47,9 +47,9 @@ namespace EldaVan.FDTD
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_DevP@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((float[,,])(m_privateObject.Invoke("get_DevP", a, b)));
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return ((float[,,])(m_privateObject.Invoke("get_DevP", parameterTypes, arguments)));
             }
         }
 
@@ -59,9 +59,9 @@ namespace EldaVan.FDTD
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_DevHorizontalSpeeds@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((float[,,])(m_privateObject.Invoke("get_DevHorizontalSpeeds", a, b)));
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return ((float[,,])(m_privateObject.Invoke("get_DevHorizontalSpeeds", parameterTypes, arguments)));
             }
         }
 
@@ -71,9 +71,9 @@ namespace EldaVan.FDTD
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_DevVerticalSpeeds@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((float[,,])(m_privateObject.Invoke("get_DevVerticalSpeeds", a, b)));
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return ((float[,,])(m_privateObject.Invoke("get_DevVerticalSpeeds", parameterTypes, arguments)));
             }
         }
 
@@ -83,44 +83,44 @@ namespace EldaVan.FDTD
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_DevZSpeeds@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((float[,,])(m_privateObject.Invoke("get_DevZSpeeds", a, b)));
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return ((float[,,])(m_privateObject.Invoke("get_DevZSpeeds", parameterTypes, arguments)));
             }
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Clear@0")]
         public void Clear()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("Clear", a, b);
+            System.Type[] parameterTypes = new System.Type[0];
+            object[] arguments = new object[0];
+            m_privateObject.Invoke("Clear", parameterTypes, arguments);
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CopyToDevP@1")]
         public void CopyToDevP(float[,,] p)
         {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(float[,,]);
-            b[0] = p;
-            m_privateObject.Invoke("CopyToDevP", a, b);
+            System.Type[] parameterTypes = new System.Type[1];
+            object[] arguments = new object[1];
+            parameterTypes[0] = typeof(float[,,]);
+            arguments[0] = p;
+            m_privateObject.Invoke("CopyToDevP", parameterTypes, arguments);
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Dispose@0")]
         public void Dispose()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("Dispose", a, b);
+            System.Type[] parameterTypes = new System.Type[0];
+            object[] arguments = new object[0];
+            m_privateObject.Invoke("Dispose", parameterTypes, arguments);
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("FreeGPUMemory@0")]
         public void FreeGPUMemory()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("FreeGPUMemory", a, b);
+            System.Type[] parameterTypes = new System.Type[0];
+            object[] arguments = new object[0];
+            m_privateObject.Invoke("FreeGPUMemory", parameterTypes, arguments);
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("_devP")]
@@ -128,12 +128,12 @@ namespace EldaVan.FDTD
         {
             get
             {
-                object a = m_privateObject.GetField("_devP");
-                if ((a == null))
+                object fieldValue = m_privateObject.GetField("_devP");
+                if ((fieldValue == null))
                 {
-                    a = ((float[,,])(a));
+                    fieldValue = ((float[,,])(fieldValue));
                 }
-                return ((float[,,])(a));
+                return ((float[,,])(fieldValue));
             }
             set
             {
@@ -146,12 +146,12 @@ namespace EldaVan.FDTD
         {
             get
             {
-                object a = m_privateObject.GetField("_devHorizontalSpeeds");
-                if ((a == null))
+                object fieldValue = m_privateObject.GetField("_devHorizontalSpeeds");
+                if ((fieldValue == null))
                 {
-                    a = ((float[,,])(a));
+                    fieldValue = ((float[,,])(fieldValue));
                 }
-                return ((float[,,])(a));
+                return ((float[,,])(fieldValue));
             }
             set
             {
@@ -164,12 +164,12 @@ namespace EldaVan.FDTD
         {
             get
             {
-                object a = m_privateObject.GetField("_devVerticalSpeeds");
-                if ((a == null))
+                object fieldValue = m_privateObject.GetField("_devVerticalSpeeds");
+                if ((fieldValue == null))
                 {
-                    a = ((float[,,])(a));
+                    fieldValue = ((float[,,])(fieldValue));
                 }
-                return ((float[,,])(a));
+                return ((float[,,])(fieldValue));
             }
             set
             {
@@ -182,12 +182,12 @@ namespace EldaVan.FDTD
         {
             get
             {
-                object a = m_privateObject.GetField("_devZSpeeds");
-                if ((a == null))
+                object fieldValue = m_privateObject.GetField("_devZSpeeds");
+                if ((fieldValue == null))
                 {
-                    a = ((float[,,])(a));
+                    fieldValue = ((float[,,])(fieldValue));
                 }
-                return ((float[,,])(a));
+                return ((float[,,])(fieldValue));
             }
             set
             {

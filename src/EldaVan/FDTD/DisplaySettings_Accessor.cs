@@ -14,68 +14,68 @@ namespace EldaVan.FDTD
             m_privateType = new PrivateType("EldaVan, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "EldaVan.FDTD.DisplaySettings");
         }
 
-        public DisplaySettings_Accessor(PrivateObject a) : base(a)
+        public DisplaySettings_Accessor(PrivateObject privateObject) : base(privateObject)
         {
         }
 
         [ShadowingAttribute("add_Changed@1")]
         public void add_Changed(ChangedEventHandler value)
         {
-            Type[] A_0 = new Type[1];
-            object[] A_1 = new object[1];
-            A_0[0] = typeof(EldaVan.FDTD.DisplaySettings.ChangedEventHandler);
-            object[] A_2 = A_1;
+            Type[] parameterTypes = new Type[1];
+            object[] arguments = new object[1];
+            parameterTypes[0] = typeof(EldaVan.FDTD.DisplaySettings.ChangedEventHandler);
+            object[] targetArray = arguments;
             int index = 0;
-            object obj2 = value;
+            object unwrapped = value;
             if (value != null)
             {
-                object obj3 = obj2;
-                BaseShadow shadow = obj3 as BaseShadow;
-                if (obj3 is BaseShadow)
+                object candidate = unwrapped;
+                BaseShadow shadow = candidate as BaseShadow;
+                if (candidate is BaseShadow)
                 {
-                    obj2 = shadow.Target;
+                    unwrapped = shadow.Target;
                 }
                 else
                 {
-                    obj2 = obj3;
+                    unwrapped = candidate;
                 }
             }
-            A_2[index] = obj2;
-            this.m_privateObject.Invoke("add_Changed", A_0, A_1);
+            targetArray[index] = unwrapped;
+            this.m_privateObject.Invoke("add_Changed", parameterTypes, arguments);
         }
 
         [ShadowingAttribute("OnChanged@0")]
         public virtual void OnChanged()
         {
-            Type[] A_0 = new Type[0];
-            object[] A_1 = new object[0];
-            this.m_privateObject.Invoke("OnChanged", A_0, A_1);
+            Type[] parameterTypes = new Type[0];
+            object[] arguments = new object[0];
+            this.m_privateObject.Invoke("OnChanged", parameterTypes, arguments);
         }
 
         [ShadowingAttribute("remove_Changed@1")]
         public void remove_Changed(ChangedEventHandler value)
         {
-            Type[] A_0 = new Type[1];
-            object[] A_1 = new object[1];
-            A_0[0] = typeof(EldaVan.FDTD.DisplaySettings.ChangedEventHandler);
-            object[] A_2 = A_1;
+            Type[] parameterTypes = new Type[1];
+            object[] arguments = new object[1];
+            parameterTypes[0] = typeof(EldaVan.FDTD.DisplaySettings.ChangedEventHandler);
+            object[] targetArray = arguments;
             int index = 0;
-            object obj2 = value;
+            object unwrapped = value;
             if (value != null)
             {
-                object obj3 = obj2;
-                BaseShadow shadow = obj3 as BaseShadow;
-                if (obj3 is BaseShadow)
+                object candidate = unwrapped;
+                BaseShadow shadow = candidate as BaseShadow;
+                if (candidate is BaseShadow)
                 {
-                    obj2 = shadow.Target;
+                    unwrapped = shadow.Target;
                 }
                 else
                 {
-                    obj2 = obj3;
+                    unwrapped = candidate;
                 }
             }
-            A_2[index] = obj2;
-            this.m_privateObject.Invoke("remove_Changed", A_0, A_1);
+            targetArray[index] = unwrapped;
+            this.m_privateObject.Invoke("remove_Changed", parameterTypes, arguments);
         }
 
         [ShadowingAttribute("WeightPressureInDecibels")]
@@ -84,18 +84,18 @@ namespace EldaVan.FDTD
             [ShadowingAttribute("get_WeightPressureInDecibels@0")]
             get
             {
-                Type[] A_0 = new Type[0];
-                object[] A_1 = new object[0];
-                return (float) this.m_privateObject.Invoke("get_WeightPressureInDecibels", A_0, A_1);
+                Type[] parameterTypes = new Type[0];
+                object[] arguments = new object[0];
+                return (float) this.m_privateObject.Invoke("get_WeightPressureInDecibels", parameterTypes, arguments);
             }
             [ShadowingAttribute("set_WeightPressureInDecibels@1")]
             set
             {
-                Type[] A_0 = new Type[1];
-                object[] A_1 = new object[1];
-                A_0[0] = typeof(float);
-                A_1[0] = value;
-                this.m_privateObject.Invoke("set_WeightPressureInDecibels", A_0, A_1);
+                Type[] parameterTypes = new Type[1];
+                object[] arguments = new object[1];
+                parameterTypes[0] = typeof(float);
+                arguments[0] = value;
+                this.m_privateObject.Invoke("set_WeightPressureInDecibels", parameterTypes, arguments);
             }
         }
 
@@ -104,8 +104,8 @@ namespace EldaVan.FDTD
         {
             get
             {
-                object arguments = this.m_privateObject.GetField("_extent");
-                return (EldaVan.Material.Extent_Accessor) ((arguments == null) ? ((object) arguments) : EldaVan.Material.Extent_Accessor.AttachShadow(arguments));
+                object fieldValue = this.m_privateObject.GetField("_extent");
+                return (EldaVan.Material.Extent_Accessor) ((fieldValue == null) ? ((object) fieldValue) : EldaVan.Material.Extent_Accessor.AttachShadow(fieldValue));
             }
         }
 
@@ -115,9 +115,9 @@ namespace EldaVan.FDTD
             [ShadowingAttribute("get_NumberOfSlices@0")]
             get
             {
-                Type[] A_0 = new Type[0];
-                object[] A_1 = new object[0];
-                return (int) this.m_privateObject.Invoke("get_NumberOfSlices", A_0, A_1);
+                Type[] parameterTypes = new Type[0];
+                object[] arguments = new object[0];
+                return (int) this.m_privateObject.Invoke("get_NumberOfSlices", parameterTypes, arguments);
             }
         }
 
@@ -140,18 +140,18 @@ namespace EldaVan.FDTD
             [ShadowingAttribute("get_DisplaySlice@0")]
             get
             {
-                Type[] A_0 = new Type[0];
-                object[] A_1 = new object[0];
-                return (int) this.m_privateObject.Invoke("get_DisplaySlice", A_0, A_1);
+                Type[] parameterTypes = new Type[0];
+                object[] arguments = new object[0];
+                return (int) this.m_privateObject.Invoke("get_DisplaySlice", parameterTypes, arguments);
             }
             [ShadowingAttribute("set_DisplaySlice@1")]
             set
             {
-                Type[] A_0 = new Type[1];
-                object[] A_1 = new object[1];
-                A_0[0] = typeof(int);
-                A_1[0] = value;
-                this.m_privateObject.Invoke("set_DisplaySlice", A_0, A_1);
+                Type[] parameterTypes = new Type[1];
+                object[] arguments = new object[1];
+                parameterTypes[0] = typeof(int);
+                arguments[0] = value;
+                this.m_privateObject.Invoke("set_DisplaySlice", parameterTypes, arguments);
             }
         }
 
@@ -200,18 +200,18 @@ namespace EldaVan.FDTD
             [ShadowingAttribute("get_WeightBothInDecibels@0")]
             get
             {
-                Type[] A_0 = new Type[0];
-                object[] A_1 = new object[0];
-                return (float) this.m_privateObject.Invoke("get_WeightBothInDecibels", A_0, A_1);
+                Type[] parameterTypes = new Type[0];
+                object[] arguments = new object[0];
+                return (float) this.m_privateObject.Invoke("get_WeightBothInDecibels", parameterTypes, arguments);
             }
             [ShadowingAttribute("set_WeightBothInDecibels@1")]
             set
             {
-                Type[] A_0 = new Type[1];
-                object[] A_1 = new object[1];
-                A_0[0] = typeof(float);
-                A_1[0] = value;
-                this.m_privateObject.Invoke("set_WeightBothInDecibels", A_0, A_1);
+                Type[] parameterTypes = new Type[1];
+                object[] arguments = new object[1];
+                parameterTypes[0] = typeof(float);
+                arguments[0] = value;
+                this.m_privateObject.Invoke("set_WeightBothInDecibels", parameterTypes, arguments);
             }
         }
 
@@ -221,35 +221,35 @@ namespace EldaVan.FDTD
             [ShadowingAttribute("get_SliceDimension@0")]
             get
             {
-                Type[] A_0 = new Type[0];
-                object[] A_1 = new object[0];
-                object objA = this.m_privateObject.Invoke("get_SliceDimension", A_0, A_1);
-                return (SliceDimension_Accessor) ((objA == null) ? ((object) objA) : SliceDimension_Accessor.AttachShadow(objA));
+                Type[] parameterTypes = new Type[0];
+                object[] arguments = new object[0];
+                object result = this.m_privateObject.Invoke("get_SliceDimension", parameterTypes, arguments);
+                return (SliceDimension_Accessor) ((result == null) ? ((object) result) : SliceDimension_Accessor.AttachShadow(result));
             }
             [ShadowingAttribute("set_SliceDimension@1")]
             set
             {
-                Type[] A_0 = new Type[1];
-                object[] A_1 = new object[1];
-                A_0[0] = typeof(EldaVan.FDTD.SliceDimension);
-                object[] A_2 = A_1;
+                Type[] parameterTypes = new Type[1];
+                object[] arguments = new object[1];
+                parameterTypes[0] = typeof(EldaVan.FDTD.SliceDimension);
+                object[] targetArray = arguments;
                 int index = 0;
-                object obj2 = value;
+                object unwrapped = value;
                 if (value != null)
                 {
-                    object obj3 = obj2;
-                    BaseShadow shadow = obj3 as BaseShadow;
-                    if (obj3 is BaseShadow)
+                    object candidate = unwrapped;
+                    BaseShadow shadow = candidate as BaseShadow;
+                    if (candidate is BaseShadow)
                     {
-                        obj2 = shadow.Target;
+                        unwrapped = shadow.Target;
                     }
                     else
                     {
-                        obj2 = obj3;
+                        unwrapped = candidate;
                     }
                 }
-                A_2[index] = obj2;
-                this.m_privateObject.Invoke("set_SliceDimension", A_0, A_1);
+                targetArray[index] = unwrapped;
+                this.m_privateObject.Invoke("set_SliceDimension", parameterTypes, arguments);
             }
         }
 
@@ -259,9 +259,9 @@ namespace EldaVan.FDTD
             [ShadowingAttribute("get_ScalePressure@0")]
             get
             {
-                Type[] A_0 = new Type[0];
-                object[] A_1 = new object[0];
-                return (float) this.m_privateObject.Invoke("get_ScalePressure", A_0, A_1);
+                Type[] parameterTypes = new Type[0];
+                object[] arguments = new object[0];
+                return (float) this.m_privateObject.Invoke("get_ScalePressure", parameterTypes, arguments);
             }
         }
 
@@ -271,9 +271,9 @@ namespace EldaVan.FDTD
             [ShadowingAttribute("get_ScaleBoth@0")]
             get
             {
-                Type[] A_0 = new Type[0];
-                object[] A_1 = new object[0];
-                return (float) this.m_privateObject.Invoke("get_ScaleBoth", A_0, A_1);
+                Type[] parameterTypes = new Type[0];
+                object[] arguments = new object[0];
+                return (float) this.m_privateObject.Invoke("get_ScaleBoth", parameterTypes, arguments);
             }
         }
 
@@ -283,9 +283,9 @@ namespace EldaVan.FDTD
             [ShadowingAttribute("get_SliceDimensionInt@0")]
             get
             {
-                Type[] A_0 = new Type[0];
-                object[] A_1 = new object[0];
-                return (int) this.m_privateObject.Invoke("get_SliceDimensionInt", A_0, A_1);
+                Type[] parameterTypes = new Type[0];
+                object[] arguments = new object[0];
+                return (int) this.m_privateObject.Invoke("get_SliceDimensionInt", parameterTypes, arguments);
             }
         }
 
@@ -300,16 +300,16 @@ namespace EldaVan.FDTD
         [ShadowingAttribute("SafeSetDisplaySlice@1")]
         public void SafeSetDisplaySlice(int slice)
         {
-            Type[] A_0 = new Type[1];
-            object[] A_1 = new object[1];
-            A_0[0] = typeof(int);
-            A_1[0] = slice;
-            this.m_privateObject.Invoke("SafeSetDisplaySlice", A_0, A_1);
+            Type[] parameterTypes = new Type[1];
+            object[] arguments = new object[1];
+            parameterTypes[0] = typeof(int);
+            arguments[0] = slice;
+            this.m_privateObject.Invoke("SafeSetDisplaySlice", parameterTypes, arguments);
         }
 
-        public static DisplaySettings_Accessor AttachShadow(object a)
+        public static DisplaySettings_Accessor AttachShadow(object target)
         {
-            return new DisplaySettings_Accessor(new PrivateObject(a, m_privateType));
+            return new DisplaySettings_Accessor(new PrivateObject(target, m_privateType));
         }
 
         [ShadowingAttribute("EldaVan.FDTD.DisplaySettings+ChangedEventHandler")]
@@ -322,54 +322,54 @@ namespace EldaVan.FDTD
                 m_privateType = new PrivateType("EldaVan, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "EldaVan.FDTD.DisplaySettings+ChangedEventHandler");
             }
 
-            public ChangedEventHandler(PrivateObject a) : base(a)
+            public ChangedEventHandler(PrivateObject privateObject) : base(privateObject)
             {
             }
 
             [ShadowingAttribute("BeginInvoke@2")]
             public virtual IAsyncResult BeginInvoke(AsyncCallback callback, object @object)
             {
-                Type[] A_0 = new Type[2];
-                object[] A_1 = new object[2];
-                A_0[0] = typeof(AsyncCallback);
-                A_0[1] = typeof(object);
-                A_1[0] = callback;
-                object[] A_2 = A_1;
+                Type[] parameterTypes = new Type[2];
+                object[] arguments = new object[2];
+                parameterTypes[0] = typeof(AsyncCallback);
+                parameterTypes[1] = typeof(object);
+                arguments[0] = callback;
+                object[] targetArray = arguments;
                 int index = 1;
-                object obj2 = @object;
+                object unwrapped = @object;
                 if (@object != null)
                 {
-                    object obj3 = obj2;
-                    BaseShadow shadow = obj3 as BaseShadow;
-                    if (obj3 is BaseShadow)
+                    object candidate = unwrapped;
+                    BaseShadow shadow = candidate as BaseShadow;
+                    if (candidate is BaseShadow)
                     {
-                        obj2 = shadow.Target;
+                        unwrapped = shadow.Target;
                     }
                     else
                     {
-                        obj2 = obj3;
+                        unwrapped = candidate;
                     }
                 }
-                A_2[index] = obj2;
-                return (IAsyncResult) this.m_privateObject.Invoke("BeginInvoke", A_0, A_1);
+                targetArray[index] = unwrapped;
+                return (IAsyncResult) this.m_privateObject.Invoke("BeginInvoke", parameterTypes, arguments);
             }
 
             [ShadowingAttribute("EndInvoke@1")]
             public virtual void EndInvoke(IAsyncResult result)
             {
-                Type[] A_0 = new Type[1];
-                object[] A_1 = new object[1];
-                A_0[0] = typeof(IAsyncResult);
-                A_1[0] = result;
-                this.m_privateObject.Invoke("EndInvoke", A_0, A_1);
+                Type[] parameterTypes = new Type[1];
+                object[] arguments = new object[1];
+                parameterTypes[0] = typeof(IAsyncResult);
+                arguments[0] = result;
+                this.m_privateObject.Invoke("EndInvoke", parameterTypes, arguments);
             }
 
             [ShadowingAttribute("Invoke@0")]
             public virtual void Invoke()
             {
-                Type[] A_0 = new Type[0];
-                object[] A_1 = new object[0];
-                this.m_privateObject.Invoke("Invoke", A_0, A_1);
+                Type[] parameterTypes = new Type[0];
+                object[] arguments = new object[0];
+                this.m_privateObject.Invoke("Invoke", parameterTypes, arguments);
             }
 
             public static PrivateType ShadowedType
@@ -380,9 +380,9 @@ namespace EldaVan.FDTD
                 }
             }
 
-            public static DisplaySettings_Accessor.ChangedEventHandler AttachShadow(object a)
+            public static DisplaySettings_Accessor.ChangedEventHandler AttachShadow(object target)
             {
-                return new DisplaySettings_Accessor.ChangedEventHandler(new PrivateObject(a, m_privateType));
+                return new DisplaySettings_Accessor.ChangedEventHandler(new PrivateObject(target, m_privateType));
             }
         }
     }

@@ -12,8 +12,8 @@ namespace EldaVan.FDTD
             m_privateType = new PrivateType("EldaVan, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "EldaVan.FDTD.DumbDraw");
         }
 
-        public DumbDraw_Accessor(PrivateObject a) :
-                base(a)
+        public DumbDraw_Accessor(PrivateObject privateObject) :
+                base(privateObject)
         {
         }
 
@@ -25,65 +25,65 @@ namespace EldaVan.FDTD
             }
         }
 
-        public static DumbDraw_Accessor AttachShadow(object a)
+        public static DumbDraw_Accessor AttachShadow(object target)
         {
-            return new DumbDraw_Accessor(new PrivateObject(a, m_privateType));
+            return new DumbDraw_Accessor(new PrivateObject(target, m_privateType));
         }
 
         [Shadowing("DisplaySettingsChanged@0")]
         public void DisplaySettingsChanged()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            this.m_privateObject.Invoke("DisplaySettingsChanged", a, b);
+            System.Type[] parameterTypes = new System.Type[0];
+            object[] arguments = new object[0];
+            this.m_privateObject.Invoke("DisplaySettingsChanged", parameterTypes, arguments);
         }
 
         [Shadowing("Launch@0")]
         public void Launch()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            this.m_privateObject.Invoke("Launch", a, b);
+            System.Type[] parameterTypes = new System.Type[0];
+            object[] arguments = new object[0];
+            this.m_privateObject.Invoke("Launch", parameterTypes, arguments);
         }
 
         [Shadowing("DumbDrawKernel@12")]
         public static void DumbDrawKernel(Cudafy.GThread thread, float[,,] p, float[,,] horiz, float[,,] vert, float[,,] zData, byte[,,] dest, byte[,,] mat, float scalePressure, float scaleBoth, int displaySlice, int sliceDimension, EldaVan.KindExtent imgEx)
         {
-            System.Type[] a = new System.Type[12];
-            object[] b = new object[12];
-            a[0] = typeof(Cudafy.GThread);
-            a[1] = typeof(float[,,]);
-            a[2] = typeof(float[,,]);
-            a[3] = typeof(float[,,]);
-            a[4] = typeof(float[,,]);
-            a[5] = typeof(byte[,,]);
-            a[6] = typeof(byte[,,]);
-            a[7] = typeof(float);
-            a[8] = typeof(float);
-            a[9] = typeof(int);
-            a[10] = typeof(int);
-            a[11] = typeof(EldaVan.KindExtent);
-            b[0] = thread;
-            b[1] = p;
-            b[2] = horiz;
-            b[3] = vert;
-            b[4] = zData;
-            b[5] = dest;
-            b[6] = mat;
-            b[7] = (object)scalePressure;
-            b[8] = (object)scaleBoth;
-            b[9] = (object)displaySlice;
-            b[10] = (object)sliceDimension;
-            b[11] = (object)imgEx;
-            m_privateType.InvokeStatic("DumbDrawKernel", a, b);
+            System.Type[] parameterTypes = new System.Type[12];
+            object[] arguments = new object[12];
+            parameterTypes[0] = typeof(Cudafy.GThread);
+            parameterTypes[1] = typeof(float[,,]);
+            parameterTypes[2] = typeof(float[,,]);
+            parameterTypes[3] = typeof(float[,,]);
+            parameterTypes[4] = typeof(float[,,]);
+            parameterTypes[5] = typeof(byte[,,]);
+            parameterTypes[6] = typeof(byte[,,]);
+            parameterTypes[7] = typeof(float);
+            parameterTypes[8] = typeof(float);
+            parameterTypes[9] = typeof(int);
+            parameterTypes[10] = typeof(int);
+            parameterTypes[11] = typeof(EldaVan.KindExtent);
+            arguments[0] = thread;
+            arguments[1] = p;
+            arguments[2] = horiz;
+            arguments[3] = vert;
+            arguments[4] = zData;
+            arguments[5] = dest;
+            arguments[6] = mat;
+            arguments[7] = (object)scalePressure;
+            arguments[8] = (object)scaleBoth;
+            arguments[9] = (object)displaySlice;
+            arguments[10] = (object)sliceDimension;
+            arguments[11] = (object)imgEx;
+            m_privateType.InvokeStatic("DumbDrawKernel", parameterTypes, arguments);
         }
 
         [Shadowing("CopyToHost@0")]
         public void CopyToHost()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            this.m_privateObject.Invoke("CopyToHost", a, b);
+            System.Type[] parameterTypes = new System.Type[0];
+            object[] arguments = new object[0];
+            this.m_privateObject.Invoke("CopyToHost", parameterTypes, arguments);
         }
 
         [Shadowing("DestinationImage")]
@@ -92,9 +92,9 @@ namespace EldaVan.FDTD
             [Shadowing("get_DestinationImage@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (byte[,,])(object)this.m_privateObject.Invoke("get_DestinationImage", a, b);
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return (byte[,,])(object)this.m_privateObject.Invoke("get_DestinationImage", parameterTypes, arguments);
             }
         }
 
@@ -112,12 +112,12 @@ namespace EldaVan.FDTD
         {
             get
             {
-                object a = this.m_privateObject.GetField("_destinationImage");
-                if ((a == null))
+                object fieldValue = this.m_privateObject.GetField("_destinationImage");
+                if ((fieldValue == null))
                 {
-                    a = (byte[,,])a;
+                    fieldValue = (byte[,,])fieldValue;
                 }
-                return (byte[,,])a;
+                return (byte[,,])fieldValue;
             }
             set
             {
@@ -130,12 +130,12 @@ namespace EldaVan.FDTD
         {
             get
             {
-                object a = this.m_privateObject.GetField("_devDestinationImage");
-                if ((a == null))
+                object fieldValue = this.m_privateObject.GetField("_devDestinationImage");
+                if ((fieldValue == null))
                 {
-                    a = (byte[,,])a;
+                    fieldValue = (byte[,,])fieldValue;
                 }
-                return (byte[,,])a;
+                return (byte[,,])fieldValue;
             }
             set
             {
@@ -148,8 +148,8 @@ namespace EldaVan.FDTD
         {
             get
             {
-                object a = this.m_privateObject.GetField("_simulationSpace");
-                return (CSimulationSpace_Accessor)(object)((a == null) ? a : CSimulationSpace_Accessor.AttachShadow(a));
+                object fieldValue = this.m_privateObject.GetField("_simulationSpace");
+                return (CSimulationSpace_Accessor)(object)((fieldValue == null) ? fieldValue : CSimulationSpace_Accessor.AttachShadow(fieldValue));
             }
         }
 
@@ -158,8 +158,8 @@ namespace EldaVan.FDTD
         {
             get
             {
-                object a = this.m_privateObject.GetField("_displaySettings");
-                return (DisplaySettings_Accessor)(object)((a == null) ? a : DisplaySettings_Accessor.AttachShadow(a));
+                object fieldValue = this.m_privateObject.GetField("_displaySettings");
+                return (DisplaySettings_Accessor)(object)((fieldValue == null) ? fieldValue : DisplaySettings_Accessor.AttachShadow(fieldValue));
             }
         }
 
@@ -194,12 +194,12 @@ namespace EldaVan.FDTD
         {
             get
             {
-                object a = m_privateType.GetStaticField("Types");
-                if ((a == null))
+                object fieldValue = m_privateType.GetStaticField("Types");
+                if ((fieldValue == null))
                 {
-                    a = (System.Type[])a;
+                    fieldValue = (System.Type[])fieldValue;
                 }
-                return (System.Type[])a;
+                return (System.Type[])fieldValue;
             }
         }
 

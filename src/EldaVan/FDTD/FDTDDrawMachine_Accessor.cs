@@ -11,8 +11,8 @@ namespace EldaVan.FDTD
             m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("EldaVan, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "EldaVan.FDTD.FDTDDrawMachine");
         }
 
-        public FDTDDrawMachine_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a)
+        public FDTDDrawMachine_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
 
@@ -24,39 +24,39 @@ namespace EldaVan.FDTD
             }
         }
 
-        public static FDTDDrawMachine_Accessor AttachShadow(object a)
+        public static FDTDDrawMachine_Accessor AttachShadow(object target)
         {
-            return new FDTDDrawMachine_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new FDTDDrawMachine_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("DisplaySettingsChanged@0")]
         public void DisplaySettingsChanged()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("DisplaySettingsChanged", a, b);
+            System.Type[] parameterTypes = new System.Type[0];
+            object[] arguments = new object[0];
+            m_privateObject.Invoke("DisplaySettingsChanged", parameterTypes, arguments);
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Launch@0")]
         public void Launch()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("Launch", a, b);
+            System.Type[] parameterTypes = new System.Type[0];
+            object[] arguments = new object[0];
+            m_privateObject.Invoke("Launch", parameterTypes, arguments);
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ComputeBitmap@3")]
         public static System.Drawing.Bitmap ComputeBitmap(byte[,,] fromImage, int width, int height)
         {
-            System.Type[] a = new System.Type[3];
-            object[] b = new object[3];
-            a[0] = typeof(byte[,,]);
-            a[1] = typeof(int);
-            a[2] = typeof(int);
-            b[0] = fromImage;
-            b[1] = width;
-            b[2] = height;
-            return ((System.Drawing.Bitmap)(m_privateType.InvokeStatic("ComputeBitmap", a, b)));
+            System.Type[] parameterTypes = new System.Type[3];
+            object[] arguments = new object[3];
+            parameterTypes[0] = typeof(byte[,,]);
+            parameterTypes[1] = typeof(int);
+            parameterTypes[2] = typeof(int);
+            arguments[0] = fromImage;
+            arguments[1] = width;
+            arguments[2] = height;
+            return ((System.Drawing.Bitmap)(m_privateType.InvokeStatic("ComputeBitmap", parameterTypes, arguments)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Bitmap")]
@@ -65,46 +65,46 @@ namespace EldaVan.FDTD
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Bitmap@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((System.Drawing.Bitmap)(m_privateObject.Invoke("get_Bitmap", a, b)));
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return ((System.Drawing.Bitmap)(m_privateObject.Invoke("get_Bitmap", parameterTypes, arguments)));
             }
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("FDTDDrawKernel@14")]
         public static void FDTDDrawKernel(Cudafy.GThread thread, float[,,] p, float[,,] horiz, float[,,] vert, float[,,] zData, byte[,,] dest, byte[,,] mat, float scalePressure, float scaleBoth, Source[] srcs, MicrophoneStruct[] mics, int displaySlice, int sliceDimension, EldaVan.KindExtent imgEx)
         {
-            System.Type[] a = new System.Type[14];
-            object[] b = new object[14];
-            a[0] = typeof(Cudafy.GThread);
-            a[1] = typeof(float[,,]);
-            a[2] = typeof(float[,,]);
-            a[3] = typeof(float[,,]);
-            a[4] = typeof(float[,,]);
-            a[5] = typeof(byte[,,]);
-            a[6] = typeof(byte[,,]);
-            a[7] = typeof(float);
-            a[8] = typeof(float);
-            a[9] = typeof(Source[]);
-            a[10] = typeof(MicrophoneStruct[]);
-            a[11] = typeof(int);
-            a[12] = typeof(int);
-            a[13] = typeof(EldaVan.KindExtent);
-            b[0] = thread;
-            b[1] = p;
-            b[2] = horiz;
-            b[3] = vert;
-            b[4] = zData;
-            b[5] = dest;
-            b[6] = mat;
-            b[7] = scalePressure;
-            b[8] = scaleBoth;
-            b[9] = srcs;
-            b[10] = mics;
-            b[11] = displaySlice;
-            b[12] = sliceDimension;
-            b[13] = imgEx;
-            m_privateType.InvokeStatic("FDTDDrawKernel", a, b);
+            System.Type[] parameterTypes = new System.Type[14];
+            object[] arguments = new object[14];
+            parameterTypes[0] = typeof(Cudafy.GThread);
+            parameterTypes[1] = typeof(float[,,]);
+            parameterTypes[2] = typeof(float[,,]);
+            parameterTypes[3] = typeof(float[,,]);
+            parameterTypes[4] = typeof(float[,,]);
+            parameterTypes[5] = typeof(byte[,,]);
+            parameterTypes[6] = typeof(byte[,,]);
+            parameterTypes[7] = typeof(float);
+            parameterTypes[8] = typeof(float);
+            parameterTypes[9] = typeof(Source[]);
+            parameterTypes[10] = typeof(MicrophoneStruct[]);
+            parameterTypes[11] = typeof(int);
+            parameterTypes[12] = typeof(int);
+            parameterTypes[13] = typeof(EldaVan.KindExtent);
+            arguments[0] = thread;
+            arguments[1] = p;
+            arguments[2] = horiz;
+            arguments[3] = vert;
+            arguments[4] = zData;
+            arguments[5] = dest;
+            arguments[6] = mat;
+            arguments[7] = scalePressure;
+            arguments[8] = scaleBoth;
+            arguments[9] = srcs;
+            arguments[10] = mics;
+            arguments[11] = displaySlice;
+            arguments[12] = sliceDimension;
+            arguments[13] = imgEx;
+            m_privateType.InvokeStatic("FDTDDrawKernel", parameterTypes, arguments);
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("_thisModule")]
@@ -130,8 +130,8 @@ namespace EldaVan.FDTD
         {
             get
             {
-                object a = m_privateObject.GetField("_simulationSpace");
-                return ((CSimulationSpace_Accessor)((a == null ? ((CSimulationSpace_Accessor)(a)) : CSimulationSpace_Accessor.AttachShadow(a))));
+                object fieldValue = m_privateObject.GetField("_simulationSpace");
+                return ((CSimulationSpace_Accessor)((fieldValue == null ? ((CSimulationSpace_Accessor)(fieldValue)) : CSimulationSpace_Accessor.AttachShadow(fieldValue))));
             }
         }
 
@@ -140,8 +140,8 @@ namespace EldaVan.FDTD
         {
             get
             {
-                object a = m_privateObject.GetField("_displaySettings");
-                return ((DisplaySettings_Accessor)((a == null ? ((DisplaySettings_Accessor)(a)) : DisplaySettings_Accessor.AttachShadow(a))));
+                object fieldValue = m_privateObject.GetField("_displaySettings");
+                return ((DisplaySettings_Accessor)((fieldValue == null ? ((DisplaySettings_Accessor)(fieldValue)) : DisplaySettings_Accessor.AttachShadow(fieldValue))));
             }
         }
 
@@ -150,12 +150,12 @@ namespace EldaVan.FDTD
         {
             get
             {
-                object a = m_privateObject.GetField("_devDestinationImage");
-                if ((a == null))
+                object fieldValue = m_privateObject.GetField("_devDestinationImage");
+                if ((fieldValue == null))
                 {
-                    a = ((byte[,,])(a));
+                    fieldValue = ((byte[,,])(fieldValue));
                 }
-                return ((byte[,,])(a));
+                return ((byte[,,])(fieldValue));
             }
             set
             {
@@ -207,12 +207,12 @@ namespace EldaVan.FDTD
         {
             get
             {
-                object a = m_privateType.GetStaticField("Types");
-                if ((a == null))
+                object fieldValue = m_privateType.GetStaticField("Types");
+                if ((fieldValue == null))
                 {
-                    a = ((System.Type[])(a));
+                    fieldValue = ((System.Type[])(fieldValue));
                 }
-                return ((System.Type[])(a));
+                return ((System.Type[])(fieldValue));
             }
         }
 

@@ -21,8 +21,8 @@ namespace EldaVan.FDTD
         /// <summary>
         /// Initializes a new instance of the FDTDGridSpecStruct_Accessor class, that can access to a specified object.
         /// </summary>
-        public FDTDGridSpecStruct_Accessor(PrivateObject obj) : 
-                base(obj)
+        public FDTDGridSpecStruct_Accessor(PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
 
@@ -100,9 +100,9 @@ namespace EldaVan.FDTD
         /// Casts the accessed object to the FDTDGridSpecStruct_Accessor type
         /// </summary>
         /// <remarks>Necessary to access instance members private to the FDTDGridSpecStruct type.</remarks>
-        public static FDTDGridSpecStruct_Accessor AttachShadow(object obj)
+        public static FDTDGridSpecStruct_Accessor AttachShadow(object target)
         {
-            return new FDTDGridSpecStruct_Accessor(new PrivateObject(obj, m_privateType));
+            return new FDTDGridSpecStruct_Accessor(new PrivateObject(target, m_privateType));
         }
 
         /// <summary>

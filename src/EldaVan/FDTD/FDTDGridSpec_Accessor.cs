@@ -20,8 +20,8 @@ namespace EldaVan.FDTD {
         /// <summary>
         ///コンストラクターの終了
         ///</summary>
-        public FDTDGridSpec_Accessor(PrivateObject a) : 
-                base(a) {
+        public FDTDGridSpec_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         /// <summary>
@@ -36,8 +36,8 @@ namespace EldaVan.FDTD {
         /// <summary>
         ///明示的に指定された型の共有のアクセサーを構築するアタッチ メソッド
         ///</summary>
-        public static FDTDGridSpec_Accessor AttachShadow(object a) {
-            return new FDTDGridSpec_Accessor(new PrivateObject(a, m_privateType));
+        public static FDTDGridSpec_Accessor AttachShadow(object target) {
+            return new FDTDGridSpec_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Struct")]
@@ -46,10 +46,10 @@ namespace EldaVan.FDTD {
             get {
                 Type[] argumentTypes = new Type[0];
                 object[] arguments = new object[0];
-                object a = this.m_privateObject.Invoke("get_Struct", argumentTypes, arguments);
-                return ((a == null) 
-                            ? ((FDTDGridSpecStruct_Accessor)(a)) 
-                            : ((FDTDGridSpecStruct_Accessor)(FDTDGridSpecStruct_Accessor.AttachShadow(a))));
+                object result = this.m_privateObject.Invoke("get_Struct", argumentTypes, arguments);
+                return ((result == null) 
+                            ? ((FDTDGridSpecStruct_Accessor)(result)) 
+                            : ((FDTDGridSpecStruct_Accessor)(FDTDGridSpecStruct_Accessor.AttachShadow(result))));
             }
         }
         
@@ -153,18 +153,18 @@ namespace EldaVan.FDTD {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("_internalStruct")]
         public FDTDGridSpecStruct_Accessor _internalStruct {
             get {
-                object a = this.m_privateObject.GetField("_internalStruct");
-                return ((a == null) 
-                            ? ((FDTDGridSpecStruct_Accessor)(a)) 
-                            : ((FDTDGridSpecStruct_Accessor)(FDTDGridSpecStruct_Accessor.AttachShadow(a))));
+                object fieldValue = this.m_privateObject.GetField("_internalStruct");
+                return ((fieldValue == null) 
+                            ? ((FDTDGridSpecStruct_Accessor)(fieldValue)) 
+                            : ((FDTDGridSpecStruct_Accessor)(FDTDGridSpecStruct_Accessor.AttachShadow(fieldValue))));
             }
             set {
-                object a = value;
-                global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow b = (a as global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow);
-                if ((a is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) {
-                    a = b.Target;
+                object unwrapped = value;
+                global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow shadow = (unwrapped as global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow);
+                if ((unwrapped is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) {
+                    unwrapped = shadow.Target;
                 }
-                this.m_privateObject.SetField("_internalStruct", a);
+                this.m_privateObject.SetField("_internalStruct", unwrapped);
             }
         }
     }

@@ -20,8 +20,8 @@ namespace EldaVan.FDTD {
         /// <summary>
         ///コンストラクターの終了
         ///</summary>
-        public GridSettings_Accessor(PrivateObject a) : 
-                base(a) {
+        public GridSettings_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         /// <summary>
@@ -43,8 +43,8 @@ namespace EldaVan.FDTD {
         /// <summary>
         ///明示的に指定された型の共有のアクセサーを構築するアタッチ メソッド
         ///</summary>
-        public static GridSettings_Accessor AttachShadow(object a) {
-            return new GridSettings_Accessor(new PrivateObject(a, m_privateType));
+        public static GridSettings_Accessor AttachShadow(object target) {
+            return new GridSettings_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CalculateTimeSamplingFrequencyWithMargin@1")]

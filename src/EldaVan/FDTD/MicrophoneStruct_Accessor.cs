@@ -21,8 +21,8 @@ namespace EldaVan.FDTD
         /// <summary>
         /// Initializes a new instance of the MicrophoneStruct_Accessor class, that can access to a specified object.
         /// </summary>
-        public MicrophoneStruct_Accessor(PrivateObject obj) : 
-                base(obj)
+        public MicrophoneStruct_Accessor(PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
 
@@ -55,9 +55,9 @@ namespace EldaVan.FDTD
         /// Casts the accessed object to the MicrophoneStruct_Accessor type
         /// </summary>
         /// <remarks>Necessary to access instance members private to the MicrophoneStruct type.</remarks>
-        public static MicrophoneStruct_Accessor AttachShadow(object obj)
+        public static MicrophoneStruct_Accessor AttachShadow(object target)
         {
-            return new MicrophoneStruct_Accessor(new PrivateObject(obj, m_privateType));
+            return new MicrophoneStruct_Accessor(new PrivateObject(target, m_privateType));
         }
 
         #endregion

@@ -15,7 +15,7 @@ namespace EldaVan.FDTD
             m_privateType = new PrivateType("EldaVan, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "EldaVan.FDTD.RippleGpu");
         }
 
-        public RippleGpu_Accessor(PrivateObject a) : base(a)
+        public RippleGpu_Accessor(PrivateObject privateObject) : base(privateObject)
         {
         }
 
@@ -24,12 +24,12 @@ namespace EldaVan.FDTD
         {
             get
             {
-                object objA = this.m_privateObject.GetField("_devBitmap");
-                if (objA != null)
+                object fieldValue = this.m_privateObject.GetField("_devBitmap");
+                if (fieldValue != null)
                 {
-                    objA = (byte[]) objA;
+                    fieldValue = (byte[]) fieldValue;
                 }
-                return (byte[]) objA;
+                return (byte[]) fieldValue;
             }
             set
             {
@@ -96,50 +96,50 @@ namespace EldaVan.FDTD
         [ShadowingAttribute("Execute@2")]
         public void Execute(byte[] resultBuffer, int ticks)
         {
-            Type[] A_0 = new Type[2];
-            object[] A_1 = new object[2];
-            A_0[0] = typeof(byte[]);
-            A_0[1] = typeof(int);
-            A_1[0] = resultBuffer;
-            A_1[1] = ticks;
-            this.m_privateObject.Invoke("Execute", A_0, A_1);
+            Type[] parameterTypes = new Type[2];
+            object[] arguments = new object[2];
+            parameterTypes[0] = typeof(byte[]);
+            parameterTypes[1] = typeof(int);
+            arguments[0] = resultBuffer;
+            arguments[1] = ticks;
+            this.m_privateObject.Invoke("Execute", parameterTypes, arguments);
         }
 
         [ShadowingAttribute("Initialize@1")]
         public void Initialize(int bytes)
         {
-            Type[] A_0 = new Type[1];
-            object[] A_1 = new object[1];
-            A_0[0] = typeof(int);
-            A_1[0] = bytes;
-            this.m_privateObject.Invoke("Initialize", A_0, A_1);
+            Type[] parameterTypes = new Type[1];
+            object[] arguments = new object[1];
+            parameterTypes[0] = typeof(int);
+            arguments[0] = bytes;
+            this.m_privateObject.Invoke("Initialize", parameterTypes, arguments);
         }
 
         [ShadowingAttribute("Kernel@3")]
         public static void Kernel(GThread thread, byte[] ptr, int ticks)
         {
-            Type[] A_0 = new Type[3];
-            object[] A_1 = new object[3];
-            A_0[0] = typeof(GThread);
-            A_0[1] = typeof(byte[]);
-            A_0[2] = typeof(int);
-            A_1[0] = thread;
-            A_1[1] = ptr;
-            A_1[2] = ticks;
-            RippleGpu_Accessor.m_privateType.InvokeStatic("Kernel", A_0, A_1);
+            Type[] parameterTypes = new Type[3];
+            object[] arguments = new object[3];
+            parameterTypes[0] = typeof(GThread);
+            parameterTypes[1] = typeof(byte[]);
+            parameterTypes[2] = typeof(int);
+            arguments[0] = thread;
+            arguments[1] = ptr;
+            arguments[2] = ticks;
+            RippleGpu_Accessor.m_privateType.InvokeStatic("Kernel", parameterTypes, arguments);
         }
 
         [ShadowingAttribute("ShutDown@0")]
         public void ShutDown()
         {
-            Type[] A_0 = new Type[0];
-            object[] A_1 = new object[0];
-            this.m_privateObject.Invoke("ShutDown", A_0, A_1);
+            Type[] parameterTypes = new Type[0];
+            object[] arguments = new object[0];
+            this.m_privateObject.Invoke("ShutDown", parameterTypes, arguments);
         }
 
-        public static RippleGpu_Accessor AttachShadow(object a)
+        public static RippleGpu_Accessor AttachShadow(object target)
         {
-            return new RippleGpu_Accessor(new PrivateObject(a, m_privateType));
+            return new RippleGpu_Accessor(new PrivateObject(target, m_privateType));
         }
     }
 }

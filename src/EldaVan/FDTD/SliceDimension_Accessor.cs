@@ -20,8 +20,8 @@ namespace EldaVan.FDTD {
         /// <summary>
         ///コンストラクターの終了
         ///</summary>
-        public SliceDimension_Accessor(PrivateObject a) : 
-                base(a) {
+        public SliceDimension_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         /// <summary>
@@ -43,8 +43,8 @@ namespace EldaVan.FDTD {
         /// <summary>
         ///明示的に指定された型の共有のアクセサーを構築するアタッチ メソッド
         ///</summary>
-        public static SliceDimension_Accessor AttachShadow(object a) {
-            return new SliceDimension_Accessor(new PrivateObject(a, m_privateType));
+        public static SliceDimension_Accessor AttachShadow(object target) {
+            return new SliceDimension_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("value__")]
@@ -60,40 +60,40 @@ namespace EldaVan.FDTD {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("X")]
         public static SliceDimension_Accessor X {
             get {
-                object a = m_privateType.GetStaticField("X");
-                return ((a == null) 
-                            ? ((SliceDimension_Accessor)(a)) 
-                            : ((SliceDimension_Accessor)(AttachShadow(a))));
+                object fieldValue = m_privateType.GetStaticField("X");
+                return ((fieldValue == null) 
+                            ? ((SliceDimension_Accessor)(fieldValue)) 
+                            : ((SliceDimension_Accessor)(AttachShadow(fieldValue))));
             }
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Y")]
         public static SliceDimension_Accessor Y {
             get {
-                object a = m_privateType.GetStaticField("Y");
-                return ((a == null) 
-                            ? ((SliceDimension_Accessor)(a)) 
-                            : ((SliceDimension_Accessor)(AttachShadow(a))));
+                object fieldValue = m_privateType.GetStaticField("Y");
+                return ((fieldValue == null) 
+                            ? ((SliceDimension_Accessor)(fieldValue)) 
+                            : ((SliceDimension_Accessor)(AttachShadow(fieldValue))));
             }
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Z")]
         public static SliceDimension_Accessor Z {
             get {
-                object a = m_privateType.GetStaticField("Z");
-                return ((a == null) 
-                            ? ((SliceDimension_Accessor)(a)) 
-                            : ((SliceDimension_Accessor)(AttachShadow(a))));
+                object fieldValue = m_privateType.GetStaticField("Z");
+                return ((fieldValue == null) 
+                            ? ((SliceDimension_Accessor)(fieldValue)) 
+                            : ((SliceDimension_Accessor)(AttachShadow(fieldValue))));
             }
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Undefined")]
         public static SliceDimension_Accessor Undefined {
             get {
-                object a = m_privateType.GetStaticField("Undefined");
-                return ((a == null) 
-                            ? ((SliceDimension_Accessor)(a)) 
-                            : ((SliceDimension_Accessor)(AttachShadow(a))));
+                object fieldValue = m_privateType.GetStaticField("Undefined");
+                return ((fieldValue == null) 
+                            ? ((SliceDimension_Accessor)(fieldValue)) 
+                            : ((SliceDimension_Accessor)(AttachShadow(fieldValue))));
             }
         }
     }

@@ -15,9 +15,9 @@ public class SuperCudafier_Accessor : Microsoft.VisualStudio.TestTools.UnitTesti
     #region Field Constructor
     
     /// <summary>Initializes a new shadow accessor, using the specified PrivateObject.</summary>
-    /// <param name="o">PrivateObject encapsulating the type to be shadowed.</param>
-    public SuperCudafier_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject o) : 
-            base(o)
+    /// <param name="privateObject">PrivateObject encapsulating the type to be shadowed.</param>
+    public SuperCudafier_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+            base(privateObject)
     {
     }
 
@@ -31,11 +31,11 @@ public class SuperCudafier_Accessor : Microsoft.VisualStudio.TestTools.UnitTesti
         }
 
         /// <summary>Creates a new accessor to shadow the specified object.</summary>
-        /// <param name="obj">An object instance to shadow.</param>
+        /// <param name="target">An object instance to shadow.</param>
         /// <returns>An accessor that may be associated with another shadow class.</returns>
-        public static SuperCudafier_Accessor AttachShadow(object obj)
+        public static SuperCudafier_Accessor AttachShadow(object target)
         {
-            return new SuperCudafier_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(obj, m_privateType));
+            return new SuperCudafier_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
     #endregion
 

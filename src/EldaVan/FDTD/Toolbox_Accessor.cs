@@ -14,50 +14,50 @@ namespace EldaVan.FDTD
             m_privateType = new PrivateType("EldaVan, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "EldaVan.FDTD.Toolbox");
         }
 
-        public Toolbox_Accessor(PrivateObject a) : base(a)
+        public Toolbox_Accessor(PrivateObject privateObject) : base(privateObject)
         {
         }
 
         [ShadowingAttribute("DecibelsRef1ToPressure@1")]
         public static float DecibelsRef1ToPressure(float dB)
         {
-            Type[] A_0 = new Type[1];
-            object[] A_1 = new object[1];
-            A_0[0] = typeof(float);
-            A_1[0] = dB;
-            return (float) m_privateType.InvokeStatic("DecibelsRef1ToPressure", A_0, A_1);
+            Type[] parameterTypes = new Type[1];
+            object[] arguments = new object[1];
+            parameterTypes[0] = typeof(float);
+            arguments[0] = dB;
+            return (float) m_privateType.InvokeStatic("DecibelsRef1ToPressure", parameterTypes, arguments);
         }
 
         [ShadowingAttribute("DecibelsRefSPL0ToPressure@1")]
         public static float DecibelsRefSPL0ToPressure(float dB)
         {
-            Type[] A_0 = new Type[1];
-            object[] A_1 = new object[1];
-            A_0[0] = typeof(float);
-            A_1[0] = dB;
-            return (float) m_privateType.InvokeStatic("DecibelsRefSPL0ToPressure", A_0, A_1);
+            Type[] parameterTypes = new Type[1];
+            object[] arguments = new object[1];
+            parameterTypes[0] = typeof(float);
+            arguments[0] = dB;
+            return (float) m_privateType.InvokeStatic("DecibelsRefSPL0ToPressure", parameterTypes, arguments);
         }
 
         [ShadowingAttribute("PressureTodBrefSPL0@1")]
         public static float PressureTodBrefSPL0(float pressureAmplitude)
         {
-            Type[] A_0 = new Type[1];
-            object[] A_1 = new object[1];
-            A_0[0] = typeof(float);
-            A_1[0] = pressureAmplitude;
-            return (float) m_privateType.InvokeStatic("PressureTodBrefSPL0", A_0, A_1);
+            Type[] parameterTypes = new Type[1];
+            object[] arguments = new object[1];
+            parameterTypes[0] = typeof(float);
+            arguments[0] = pressureAmplitude;
+            return (float) m_privateType.InvokeStatic("PressureTodBrefSPL0", parameterTypes, arguments);
         }
 
         [ShadowingAttribute("RoundUpDiv@2")]
         public static int RoundUpDiv(int a, int b)
         {
-            Type[] A_0 = new Type[2];
-            object[] A_1 = new object[2];
-            A_0[0] = typeof(int);
-            A_0[1] = typeof(int);
-            A_1[0] = a;
-            A_1[1] = b;
-            return (int) m_privateType.InvokeStatic("RoundUpDiv", A_0, A_1);
+            Type[] parameterTypes = new Type[2];
+            object[] arguments = new object[2];
+            parameterTypes[0] = typeof(int);
+            parameterTypes[1] = typeof(int);
+            arguments[0] = a;
+            arguments[1] = b;
+            return (int) m_privateType.InvokeStatic("RoundUpDiv", parameterTypes, arguments);
         }
 
         public static PrivateType ShadowedType
@@ -68,9 +68,9 @@ namespace EldaVan.FDTD
             }
         }
 
-        public static Toolbox_Accessor AttachShadow(object a)
+        public static Toolbox_Accessor AttachShadow(object target)
         {
-            return new Toolbox_Accessor(new PrivateObject(a, m_privateType));
+            return new Toolbox_Accessor(new PrivateObject(target, m_privateType));
         }
     }
 }

@@ -12,8 +12,8 @@ namespace EldaVan.Material
             m_privateType = new PrivateType("EldaVan, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "EldaVan.Material.ExtentDimensionException");
         }
 
-        public ExtentDimensionException_Accessor(PrivateObject a) :
-                base(a)
+        public ExtentDimensionException_Accessor(PrivateObject privateObject) :
+                base(privateObject)
         {
         }
 
@@ -25,9 +25,9 @@ namespace EldaVan.Material
             }
         }
 
-        public static ExtentDimensionException_Accessor AttachShadow(object a)
+        public static ExtentDimensionException_Accessor AttachShadow(object target)
         {
-            return new ExtentDimensionException_Accessor(new PrivateObject(a, m_privateType));
+            return new ExtentDimensionException_Accessor(new PrivateObject(target, m_privateType));
         }
 
         [Shadowing("Message")]
@@ -36,18 +36,18 @@ namespace EldaVan.Material
             [Shadowing("get_Message@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)(object)this.m_privateObject.Invoke("get_Message", a, b);
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return (string)(object)this.m_privateObject.Invoke("get_Message", parameterTypes, arguments);
             }
             [Shadowing("set_Message@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Message", a, b);
+                System.Type[] parameterTypes = new System.Type[1];
+                object[] arguments = new object[1];
+                parameterTypes[0] = typeof(string);
+                arguments[0] = value;
+                this.m_privateObject.Invoke("set_Message", parameterTypes, arguments);
             }
         }
     }

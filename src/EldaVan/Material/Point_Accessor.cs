@@ -14,42 +14,42 @@ namespace EldaVan.Material
             m_privateType = new PrivateType("EldaVan, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "EldaVan.Material.Point");
         }
 
-        public Point_Accessor(PrivateObject a) : base(a)
+        public Point_Accessor(PrivateObject privateObject) : base(privateObject)
         {
         }
 
         [ShadowingAttribute("Distance@1")]
         public float Distance(Point_Accessor other)
         {
-            Type[] A_0 = new Type[1];
-            object[] A_1 = new object[1];
-            A_0[0] = typeof(EldaVan.Material.Point);
-            object[] A_2 = A_1;
+            Type[] parameterTypes = new Type[1];
+            object[] arguments = new object[1];
+            parameterTypes[0] = typeof(EldaVan.Material.Point);
+            object[] targetArray = arguments;
             int index = 0;
-            object obj2 = other;
+            object unwrapped = other;
             if (other != null)
             {
-                object obj3 = obj2;
-                BaseShadow shadow = obj3 as BaseShadow;
-                if (obj3 is BaseShadow)
+                object candidate = unwrapped;
+                BaseShadow shadow = candidate as BaseShadow;
+                if (candidate is BaseShadow)
                 {
-                    obj2 = shadow.Target;
+                    unwrapped = shadow.Target;
                 }
                 else
                 {
-                    obj2 = obj3;
+                    unwrapped = candidate;
                 }
             }
-            A_2[index] = obj2;
-            return (float) this.m_privateObject.Invoke("Distance", A_0, A_1);
+            targetArray[index] = unwrapped;
+            return (float) this.m_privateObject.Invoke("Distance", parameterTypes, arguments);
         }
 
         [ShadowingAttribute("ToGassCudaFloat3@0")]
         public Float3 ToGassCudaFloat3()
         {
-            Type[] A_0 = new Type[0];
-            object[] A_1 = new object[0];
-            return (Float3) this.m_privateObject.Invoke("ToGassCudaFloat3", A_0, A_1);
+            Type[] parameterTypes = new Type[0];
+            object[] arguments = new object[0];
+            return (Float3) this.m_privateObject.Invoke("ToGassCudaFloat3", parameterTypes, arguments);
         }
 
         [ShadowingAttribute("X")]
@@ -97,13 +97,13 @@ namespace EldaVan.Material
             [ShadowingAttribute("set_Item@2")]
             set
             {
-                Type[] A_0 = new Type[2];
-                object[] A_1 = new object[2];
-                A_0[0] = typeof(int);
-                A_0[1] = typeof(int);
-                A_1[0] = dimension;
-                A_1[1] = value;
-                this.m_privateObject.Invoke("set_Item", A_0, A_1);
+                Type[] parameterTypes = new Type[2];
+                object[] arguments = new object[2];
+                parameterTypes[0] = typeof(int);
+                parameterTypes[1] = typeof(int);
+                arguments[0] = dimension;
+                arguments[1] = value;
+                this.m_privateObject.Invoke("set_Item", parameterTypes, arguments);
             }
         }
 
@@ -115,9 +115,9 @@ namespace EldaVan.Material
             }
         }
 
-        public static Point_Accessor AttachShadow(object a)
+        public static Point_Accessor AttachShadow(object target)
         {
-            return new Point_Accessor(new PrivateObject(a, m_privateType));
+            return new Point_Accessor(new PrivateObject(target, m_privateType));
         }
 
         public Point_Accessor() : base(new PrivateObject(m_privateType.ReferencedType, (object[]) null))

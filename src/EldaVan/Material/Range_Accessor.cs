@@ -12,8 +12,8 @@ namespace EldaVan.Material
             m_privateType = new PrivateType("EldaVan, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "EldaVan.Material.Range");
         }
 
-        public Range_Accessor(PrivateObject a) :
-                base(a)
+        public Range_Accessor(PrivateObject privateObject) :
+                base(privateObject)
         {
         }
 
@@ -25,9 +25,9 @@ namespace EldaVan.Material
             }
         }
 
-        public static Range_Accessor AttachShadow(object a)
+        public static Range_Accessor AttachShadow(object target)
         {
-            return new Range_Accessor(new PrivateObject(a, m_privateType));
+            return new Range_Accessor(new PrivateObject(target, m_privateType));
         }
 
         [Shadowing("Min")]
@@ -36,9 +36,9 @@ namespace EldaVan.Material
             [Shadowing("get_Min@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (float)(object)this.m_privateObject.Invoke("get_Min", a, b);
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return (float)(object)this.m_privateObject.Invoke("get_Min", parameterTypes, arguments);
             }
         }
 
@@ -48,9 +48,9 @@ namespace EldaVan.Material
             [Shadowing("get_Max@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (float)(object)this.m_privateObject.Invoke("get_Max", a, b);
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return (float)(object)this.m_privateObject.Invoke("get_Max", parameterTypes, arguments);
             }
         }
 
@@ -60,9 +60,9 @@ namespace EldaVan.Material
             [Shadowing("get_Span@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (float)(object)this.m_privateObject.Invoke("get_Span", a, b);
+                System.Type[] parameterTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return (float)(object)this.m_privateObject.Invoke("get_Span", parameterTypes, arguments);
             }
         }
 
