@@ -25,7 +25,7 @@ namespace EldaVan.Tests
             return 4 * r * zf / ((r + zf) * (r + zf) + x * x);
         }
 
-        /// <summary>Job 5: a file with good and malformed entries yields exactly the good ones, each with type, R, m, d.</summary>
+        /// <summary>A file with good and malformed entries yields exactly the good ones, each with type, R, m, d.</summary>
         [Fact]
         public void LoadKeepsGoodEntriesAndDropsMalformedOnes()
         {

@@ -17,7 +17,7 @@ namespace EldaVan.Tests
                 7, description, new AbsorberCoefficients(new[] { 0.2f, 0.55f, 0.85f, 0.95f, 0.95f, 0.9f })));
         }
 
-        /// <summary>Job 7: the associated row shows the absorber, the others stay empty, PropertyChanged is raised.</summary>
+        /// <summary>The associated row shows the absorber, the others stay empty, PropertyChanged is raised.</summary>
         [Fact]
         public void AssociateShowsAbsorberInItsRowAndRaisesPropertyChanged()
         {
@@ -36,7 +36,7 @@ namespace EldaVan.Tests
             Assert.Equal(3, associations._absorberMappings.Count);
         }
 
-        /// <summary>Job 21: a MyListBox bound to the associations repaints with the new text after Associate.</summary>
+        /// <summary>A MyListBox bound to the associations repaints with the new text after Associate.</summary>
         [Fact]
         public void MyListBoxFollowsAssociate()
         {

@@ -12,7 +12,7 @@ namespace EldaVan.Tests
     using Xunit;
     using Assert = Xunit.Assert;
 
-    /// <summary>The main window's jobs, each from its handler, on a shown window (its Load gets the device).</summary>
+    /// <summary>The main window's actions, each from its handler, on a shown window (its Load gets the device).</summary>
     public class MainWindowTests : IDisposable
     {
         private static readonly EventArgs None = EventArgs.Empty;
