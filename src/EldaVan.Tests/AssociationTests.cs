@@ -36,7 +36,7 @@ namespace EldaVan.Tests
             Assert.Equal(3, associations._absorberMappings.Count);
         }
 
-        /// <summary>A MyListBox bound to the associations repaints with the new text after Associate.</summary>
+        /// <summary>A MyListBox bound to the associations repaints with the new text after Associate, and no longer once bound to others.</summary>
         [Fact]
         public void MyListBoxFollowsAssociate()
         {
@@ -54,6 +54,10 @@ namespace EldaVan.Tests
 
                 Assert.True(invalidated > 0);
                 Assert.Equal("Plywood panel", listBox.GetItemText(listBox.Items[2]));
+                MyListBox_Accessor.AttachShadow(listBox).DataSource = NewAssociations().Target;
+                invalidated = 0;
+                associations.Associate(1, NewEntry("Glass wool"));
+                Assert.Equal(0, invalidated);
             }
         }
     }

@@ -62,10 +62,15 @@ namespace EldaVan.Tests
         public void BitmapHasTheSliceSizeForEachSliceDimension()
         {
             FDTDDrawMachine_Accessor machine = Draw(SliceDimension.Z, 0);
-            Assert.Equal(new Size(6, 5), machine.Bitmap.Size);
+            Bitmap first = machine.Bitmap;
+            Assert.Equal(new Size(6, 5), first.Size);
             machine._displaySettings.SliceDimension = SliceDimension_Accessor.Y;
             Assert.Equal(new Size(6, 4), machine.Bitmap.Size);
+            Assert.Throws<ArgumentException>(() => first.Width);
             machine._displaySettings.SliceDimension = SliceDimension_Accessor.X;
+            Assert.Equal(new Size(4, 5), machine.Bitmap.Size);
+            ((FDTDDrawMachine)machine.Target).FreeGPUMemory();
+            machine._displaySettings.SliceDimension = SliceDimension_Accessor.Z;
             Assert.Equal(new Size(4, 5), machine.Bitmap.Size);
         }
 

@@ -11,6 +11,11 @@ namespace EldaVan
             get { return base.DataSource; }
             set
             {
+                var previous = base.DataSource as INotifyPropertyChanged;
+                if (previous != null)
+                {
+                    previous.PropertyChanged -= DataSource_PropertyChanged;
+                }
                 base.DataSource = value;
                 var notifying = value as INotifyPropertyChanged;
                 if (notifying != null)

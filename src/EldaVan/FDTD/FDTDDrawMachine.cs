@@ -49,13 +49,17 @@ namespace EldaVan.FDTD
                 _displaySettings.DisplaySlice, _displaySettings.SliceDimensionInt, new KindExtent(_imageW, _iHeight, Four));
             var image = new byte[_imageW, _iHeight, Four];
             _gpu.CopyFromDevice(_devDestinationImage, image);
+            if (_bmp != null)
+                _bmp.Dispose();
             _bmp = ComputeBitmap(image, _imageW, _iHeight);
         }
 
-        /// <summary>Frees the image on the device.</summary>
+        /// <summary>Frees the image on the device; later changes of the display settings no longer draw.</summary>
         public void FreeGPUMemory()
         {
+            _displaySettings.Changed -= DisplaySettingsChanged;
             _gpu.Free(_devDestinationImage);
+            _devDestinationImage = null;
         }
 
         /// <summary>Makes a 32 bpp bitmap of a [width, height, 4] BGRA image.</summary>
